@@ -1,0 +1,93 @@
+using System.Windows.Forms;
+
+namespace Syvetix
+{
+	/// <summary>
+	/// Comparer meant for ListView.ListViewItemSorter. It compares the text of one subitem,
+	/// ignoring case, using the current culture's rules.
+	/// </summary>
+	public class ListViewColumnSorter : System.Collections.IComparer {
+		/// <summary>
+		/// Specifies the column to be sorted
+		/// </summary>
+		private int ColumnToSort;
+		/// <summary>
+		/// Specifies the order in which to sort (i.e. 'Ascending').
+		/// </summary>
+		private SortOrder OrderOfSort;
+		/// <summary>
+		/// Case insensitive comparer object
+		/// </summary>
+		private System.Collections.CaseInsensitiveComparer ObjectCompare;
+
+		/// <summary>
+		/// Class constructor.  Initializes various elements
+		/// </summary>
+		public ListViewColumnSorter()
+		{
+			// Initialize the column to '0'
+			ColumnToSort = 0;
+
+			// Initialize the sort order to 'none'
+			OrderOfSort = SortOrder.None;
+
+			// Initialize the CaseInsensitiveComparer object
+			ObjectCompare = new System.Collections.CaseInsensitiveComparer();
+		}
+
+		/// <summary>
+		/// This method is inherited from the IComparer interface.  It compares the two objects passed using a case insensitive comparison.
+		/// </summary>
+		/// <param name="x">First object to be compared</param>
+		/// <param name="y">Second object to be compared</param>
+		/// <returns>The result of the comparison. "0" if equal, negative if 'x' is less than 'y' and positive if 'x' is greater than 'y'</returns>
+		public int Compare(object x, object y) 
+		{
+			int compareResult;
+			ListViewItem listviewX, listviewY;
+			
+			// Cast the objects to be compared to ListViewItem objects
+			listviewX = (ListViewItem)x;
+			listviewY = (ListViewItem)y;
+			
+			// Compare the two items
+			compareResult = ObjectCompare.Compare(listviewX.SubItems[ColumnToSort].Text, listviewY.SubItems[ColumnToSort].Text);
+
+			// Calculate correct return value based on object comparison
+			if (OrderOfSort == SortOrder.Ascending) {
+				return compareResult;
+			} else if (OrderOfSort == SortOrder.Descending) {
+				// Descending only negates the ascending result, so equal texts stay equal.
+				return (-compareResult);
+			} else {
+				// Return '0' to indicate they are equal
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Gets or sets the number of the column to which to apply the sorting operation (Defaults to '0'.
+		/// </summary>
+		public int SortColumn {
+			set {
+				ColumnToSort = value;
+			}
+			get {
+				return ColumnToSort;
+			}
+		}
+
+		/// <summary>
+		/// Gets or sets the order of sorting to apply (for example, 'Ascending').
+		/// </summary>
+		public SortOrder Order {
+			set {
+				OrderOfSort = value;
+			}
+			get {
+				return OrderOfSort;
+			}
+		}
+	}
+
+}

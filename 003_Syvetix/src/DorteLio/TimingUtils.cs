@@ -1,0 +1,46 @@
+using System;
+
+namespace Syvetix.DorteLio
+{
+    /// <summary>
+    /// Time-left estimates shared by the whole process; the static start time means only one
+    /// operation can be timed at a time.
+    /// </summary>
+    public class TimingUtils
+    {
+        private static DateTime startTime;
+        private static string oldText;
+
+        public static void StartTiming()
+        {
+            startTime = DateTime.Now;
+            oldText = "Estimating time left.";
+        }
+
+        public static string GetETAText(double completed, double total)
+        {
+            try
+            {
+                double ticks = (DateTime.Now - startTime).TotalMilliseconds;
+                // Scales elapsed time by total/completed, e.g. 30000 ms for 25 of 100 done gives
+                // 120000 ms total, so 90 s or "1:30" left.
+                double ticksTotal = (double)total * ticks / completed;
+                double ticksleft = (ticksTotal - ticks) / 1000;
+                int minsleft = (int)ticksleft / 60;
+                ticksleft = ticksleft % 60;
+
+                // Withholds an estimate until at least one twentieth of the work is done, since
+                // earlier figures swing too widely.
+                if (ticksTotal == 0 || completed == 0 || completed < (double)total / 20 || ticks == 0)
+                    return "Estimating time left.";
+
+                return "Approximately " + minsleft + ":" + ticksleft.ToString("00") + " remaining.";
+            }
+            catch (Exception e)
+            {
+                Logger.WriteToLog(e, "Error while calculating ETA Text");
+                return oldText;
+            }
+        }
+    }
+}
