@@ -1,0 +1,17 @@
+#!/bin/sh
+# Builds the whole solution and runs every test under Mono (the command .ci/run calls).
+# Starts the stand-ins of stubs/ and a virtual screen (Xvfb) when they are not running yet.
+set -e
+cd "$(dirname "$0")"
+dotnet build Syvetix.sln -nologo -v:q
+if [ -x stubs/start.sh ]; then stubs/start.sh; fi
+if [ -z "$DISPLAY" ]; then
+  export DISPLAY=:99
+  if ! xdpyinfo -display :99 >/dev/null 2>&1 && [ ! -e /tmp/.X11-unix/X99 ]; then
+    Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    sleep 2
+  fi
+fi
+export MONO_IOMAP=all
+PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
+mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" build/tests/tests.dll -noshadow "$@"
