@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Collections;
 using System.Xml;
-using NZipLib;
 
 namespace Syvetix.DorteLio
 {

@@ -14,8 +14,6 @@ using System.Runtime.InteropServices;
 using Syvetix.DorteLio.com.syvetix.www;
 using Microsoft.Win32;
 using System.Management;
-using NZIpLibWrapper;
-using Excel;
 
 
 
