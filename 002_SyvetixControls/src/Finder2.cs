@@ -7,15 +7,15 @@ using Syvetix.Controls;
 namespace Syvetix.Controls
 {
 	/// <summary>
-	/// A button that opens a FinderForm2 search dialog over a DataTable. After OK it raises
+	/// A button that opens a FinderForm search dialog over a DataTable. After OK it raises
 	/// FinderSelected with the chosen row.
 	/// </summary>
 	public class Finder2 : System.Windows.Forms.Button
 	{
-		private FinderForm2 ff;
+		private FinderForm ff;
 		public System.Data.DataTable datasource;
 		private string dir;
-		private FinderForm2.FinderStyles finderStyle;
+		private FinderForm.FinderStyles finderStyle;
 		private bool evenmapped = false;
 		private System.Windows.Forms.TextBox linkedBox;
 		public delegate void FinderSelectedHandler(object sender, DataRow selected);
@@ -53,10 +53,10 @@ namespace Syvetix.Controls
 		}
 		public void Init(DataTable datasource, string dir)
 		{
-			this.Init(datasource, dir, false, FinderForm2.FinderStyles.GreatPlains);
+			this.Init(datasource, dir, false, FinderForm.FinderStyles.GreatPlains);
 		}
 		public object gdc;
-		public void Init(DataTable datasource, string dir, bool AutoMapClick, FinderForm2.FinderStyles finderStyle)
+		public void Init(DataTable datasource, string dir, bool AutoMapClick, FinderForm.FinderStyles finderStyle)
 		{
 			// Without a linked box, a fresh empty TextBox is used. The click handler then always
 			// has a box, and its search starts empty.
@@ -66,7 +66,7 @@ namespace Syvetix.Controls
 		public void Init(DataTable datasource
 			, string dir
 			, bool AutoMapClick
-			, FinderForm2.FinderStyles finderStyle
+			, FinderForm.FinderStyles finderStyle
 			, TextBox linkedTextBox)
 		{
 			linkedBox = linkedTextBox;
@@ -80,7 +80,7 @@ namespace Syvetix.Controls
 				this.Click += new EventHandler(Finder_Click);
 				evenmapped = true;
 			}
-			this.BackColor = this.finderStyle == FinderForm2.FinderStyles.Default ? Color.Transparent : GPUtils.backColor;
+			this.BackColor = this.finderStyle == FinderForm.FinderStyles.Default ? Color.Transparent : GPUtils.backColor;
 		}
 		private void Finder_Click(object sender, EventArgs ea)
 		{
@@ -129,14 +129,14 @@ namespace Syvetix.Controls
 			}
 		}
 		/// <summary>
-		/// Each call with a datasource builds a new FinderForm2, so nothing carries over from an
+		/// Each call with a datasource builds a new FinderForm, so nothing carries over from an
 		/// earlier dialog. Without a datasource, an earlier form is reused.
 		/// </summary>
 		public void Bind()
 		{
 			if (datasource != null)
 			{
-				ff = new FinderForm2(datasource);
+				ff = new FinderForm(datasource, null);
 			}
 			if (ff != null)
 			{
@@ -145,13 +145,13 @@ namespace Syvetix.Controls
 		}
 		public DialogResult ShowFormDialog() 
 		{
-			return ShowFormDialog(true, false, FinderForm2.FinderStyles.GreatPlains);
+			return ShowFormDialog(true, false, FinderForm.FinderStyles.GreatPlains);
 		}
-		public DialogResult ShowFormDialog(bool allowSearch, bool autoFilter, FinderForm2.FinderStyles finderStyle) 
+		public DialogResult ShowFormDialog(bool allowSearch, bool autoFilter, FinderForm.FinderStyles finderStyle) 
 		{
 			return ShowFormDialog(allowSearch, autoFilter, finderStyle, "");
 		}
-		public DialogResult ShowFormDialog(bool allowSearch, bool autoFilter, FinderForm2.FinderStyles finderStyle, string initialSearch) 
+		public DialogResult ShowFormDialog(bool allowSearch, bool autoFilter, FinderForm.FinderStyles finderStyle, string initialSearch) 
 		{
 			// Rebinding on every show picks up any change to datasource or dir since Init.
 			Bind();

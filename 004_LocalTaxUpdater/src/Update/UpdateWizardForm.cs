@@ -39,9 +39,9 @@ namespace LocalTaxUpdater.Update
 			this.wizardControl1.DefaultDescriptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			this.wizardControl1.DefaultDescriptionFontColor = System.Drawing.Color.Black;
 			this.wizardControl1.DefaultDisplayButtons = new Syvetix.WizardControl.WizardButton[] {
-        Syvetix.WizardControl.WizardButton.NextButton,
-        Syvetix.WizardControl.WizardButton.FinishButton,
-        Syvetix.WizardControl.WizardButton.BackButton};
+        Syvetix.WizardControl.WizardButton.Next,
+        Syvetix.WizardControl.WizardButton.Finish,
+        Syvetix.WizardControl.WizardButton.Prev};
 			this.wizardControl1.DefaultHeadingColor = System.Drawing.Color.White;
 			this.wizardControl1.DefaultNavigationColor = System.Drawing.Color.White;
 			this.wizardControl1.DefaultNavigationFadeColor = System.Drawing.Color.Empty;
@@ -54,7 +54,7 @@ namespace LocalTaxUpdater.Update
 			this.wizardControl1.DefaultSplitFadeColor = System.Drawing.Color.FromArgb(((int)(((byte)(41)))), ((int)(((byte)(130)))), ((int)(((byte)(216)))));
 			this.wizardControl1.DefaultSplitTopColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(53)))), ((int)(((byte)(159)))));
 			this.wizardControl1.DefaultThumbnail = global::LocalTaxUpdater.Properties.Resources.gsLogo_jpegTrans;
-			this.wizardControl1.DefaultThumbnailOrientation = Syvetix.WizardControl.Orientation.Auto;
+			this.wizardControl1.DefaultThumbnailOrientation = Syvetix.WizardControl.Orientation.TopRight;
 			this.wizardControl1.DefaultTitleFont = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
 			this.wizardControl1.DefaultTitleFontColor = System.Drawing.Color.Black;
 			this.wizardControl1.DefaultTitleImage = null;
