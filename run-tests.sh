@@ -14,4 +14,9 @@ if [ -z "$DISPLAY" ]; then
 fi
 export MONO_IOMAP=all
 PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
-mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" build/tests/tests.dll -noshadow "$@"
+# Mono's settings provider reads <entry exe>.config, and a test AppDomain has no entry exe: run the runner from
+# build/tests in its own domain, with the tests' app.config as the runner's.
+RUNNER="$PACKAGES/xunit.runner.console/2.9.3/tools/net48"
+cp "$RUNNER/xunit.console.exe" "$RUNNER"/xunit.runner.*.dll build/tests/
+cp build/tests/tests.dll.config build/tests/xunit.console.exe.config
+mono build/tests/xunit.console.exe build/tests/tests.dll -noshadow -appdomains denied "$@"

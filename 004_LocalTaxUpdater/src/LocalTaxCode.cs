@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using Syvetix;
 using System.Data;
 using Syvetix.DorteLio;
-using LocalTaxUpdater.com.syvetix.www;
+using Syvetix.DorteLio.com.syvetix.www;
 
 namespace LocalTaxUpdater
 {

@@ -6,7 +6,7 @@ using Syvetix;
 using Syvetix.WizardControl;
 using Syvetix.DorteLio;
 using Syvetix.Controls;
-using LocalTaxUpdater.com.syvetix.www;
+using Syvetix.DorteLio.com.syvetix.www;
 
 namespace LocalTaxUpdater.New
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Syvetix;
 using Syvetix.WizardControl;
 using Syvetix.DorteLio;
-using LocalTaxUpdater.com.syvetix.www;
+using Syvetix.DorteLio.com.syvetix.www;
 using Syvetix.Controls;
 
 namespace LocalTaxUpdater.Update {

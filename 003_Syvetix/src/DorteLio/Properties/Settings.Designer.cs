@@ -36,5 +36,15 @@ namespace Syvetix.DorteLio.Properties {
                 this["Server"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.syvetix.com/webservices/gsservice/gsservice.asmx")]
+        public string Syvetix_DorteLio_com_syvetix_www_GSService {
+            get {
+                return ((string)(this["Syvetix_DorteLio_com_syvetix_www_GSService"]));
+            }
+        }
     }
 }

@@ -11,11 +11,11 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         
         /// <summary>
         /// Runs when an InvokeAsync call for Get8027TCCInfo finishes. If no handler is attached to
-        /// fe, the result is dropped silently, including any Error the call carried, so a caller
+        /// Get8027TCCInfoCompleted, the result is dropped silently, including any Error the call carried, so a caller
         /// that wants to see failures must subscribe before starting the call.
         /// </summary>
         private void OnGet8027TCCInfoOperationCompleted(object arg) {
-            if ((this.fe != null)) {
+            if ((this.Get8027TCCInfoCompleted != null)) {
                 // The SendOrPostCallback signature only passes an object, so it is cast back to
                 // InvokeCompletedEventArgs. Any other argument type would throw
                 // InvalidCastException here.
@@ -23,7 +23,7 @@ namespace Syvetix.DorteLio.com.syvetix.www {
                 // Results, Error, Cancelled and UserState are forwarded unchanged. Reading the
                 // typed result from the new args when Error is set or Cancelled is true is
                 // expected to throw rather than return a value.
-                this.fe(this, new Get8027TCCInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Get8027TCCInfoCompleted(this, new Get8027TCCInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,13 +88,13 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Runs when Get1042TCCInfo completes. It forwards the result to the handler in ff if one
+        /// Runs when Get1042TCCInfo completes. It forwards the result to the handler in Get1042TCCInfoCompleted if one
         /// is attached and otherwise discards the result and any error.
         /// </summary>
         private void OnGet1042TCCInfoOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.Get1042TCCInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new Get1042TCCInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Get1042TCCInfoCompleted(this, new Get1042TCCInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,13 +150,13 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fg only when a handler is attached. Without one, errors from this call go
+        /// Forwards to GetAuthorizedSpecInfosCompleted only when a handler is attached. Without one, errors from this call go
         /// unseen.
         /// </summary>
         private void OnGetAuthorizedSpecInfosOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.GetAuthorizedSpecInfosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new GetAuthorizedSpecInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAuthorizedSpecInfosCompleted(this, new GetAuthorizedSpecInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,13 +208,13 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Dispatches completion to fh. When no handler is attached, nothing happens, not even
+        /// Dispatches completion to GetFormSpecGroupCompleted. When no handler is attached, nothing happens, not even
         /// error reporting.
         /// </summary>
         private void OnGetFormSpecGroupOperationCompleted(object arg) {
-            if ((this.fh != null)) {
+            if ((this.GetFormSpecGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new GetFormSpecGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFormSpecGroupCompleted(this, new GetFormSpecGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,12 +269,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Completion for GetFormSpecInfoWS goes to fi if set.
+        /// Completion for GetFormSpecInfoWS goes to GetFormSpecInfoWSCompleted if set.
         /// </summary>
         private void OnGetFormSpecInfoWSOperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.GetFormSpecInfoWSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new GetFormSpecInfoWSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFormSpecInfoWSCompleted(this, new GetFormSpecInfoWSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,12 +325,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Routes the completed GetSpecInfo result to fj when it is attached.
+        /// Routes the completed GetSpecInfo result to GetSpecInfoCompleted when it is attached.
         /// </summary>
         private void OnGetSpecInfoOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.GetSpecInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new GetSpecInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSpecInfoCompleted(this, new GetSpecInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,12 +383,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fk when a handler exists.
+        /// Forwards to GetAvailableSubmitterInfosCompleted when a handler exists.
         /// </summary>
         private void OnGetAvailableSubmitterInfosOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.GetAvailableSubmitterInfosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new GetAvailableSubmitterInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAvailableSubmitterInfosCompleted(this, new GetAvailableSubmitterInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,12 +444,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Dispatches to fl if attached.
+        /// Dispatches to GetAgencyInfoFromSpecAndFormatCompleted if attached.
         /// </summary>
         private void OnGetAgencyInfoFromSpecAndFormatOperationCompleted(object arg) {
-            if ((this.fl != null)) {
+            if ((this.GetAgencyInfoFromSpecAndFormatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new GetAgencyInfoFromSpecAndFormatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAgencyInfoFromSpecAndFormatCompleted(this, new GetAgencyInfoFromSpecAndFormatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,12 +496,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fm if attached.
+        /// Forwards to GetEPayInformationCompleted if attached.
         /// </summary>
         private void OnGetEPayInformationOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.GetEPayInformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new GetEPayInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetEPayInformationCompleted(this, new GetEPayInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,12 +548,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fn if attached.
+        /// Forwards to GetEPayFrequencyInformationCompleted if attached.
         /// </summary>
         private void OnGetEPayFrequencyInformationOperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.GetEPayFrequencyInformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new GetEPayFrequencyInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetEPayFrequencyInformationCompleted(this, new GetEPayFrequencyInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -611,12 +611,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fo if attached.
+        /// Forwards to GetTaxTypeCodeCompleted if attached.
         /// </summary>
         private void OnGetTaxTypeCodeOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.GetTaxTypeCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new GetTaxTypeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxTypeCodeCompleted(this, new GetTaxTypeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,12 +670,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fp if attached.
+        /// Forwards to GetTXPFormatCompleted if attached.
         /// </summary>
         private void OnGetTXPFormatOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.GetTXPFormatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new GetTXPFormatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTXPFormatCompleted(this, new GetTXPFormatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -728,12 +728,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fq if attached.
+        /// Forwards to GetTaxPayerIDTypeCompleted if attached.
         /// </summary>
         private void OnGetTaxPayerIDTypeOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.GetTaxPayerIDTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new GetTaxPayerIDTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaxPayerIDTypeCompleted(this, new GetTaxPayerIDTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -786,12 +786,12 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Forwards to fr if attached. Otherwise the result and any error are dropped.
+        /// Forwards to GetDestinationBankInfoCompleted if attached. Otherwise the result and any error are dropped.
         /// </summary>
         private void OnGetDestinationBankInfoOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.GetDestinationBankInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new GetDestinationBankInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDestinationBankInfoCompleted(this, new GetDestinationBankInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -58,14 +58,14 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         /// <summary>
-        /// Runs once for every asynchronous call that finishes. When no handler is attached to ft,
+        /// Runs once for every asynchronous call that finishes. When no handler is attached to GetAcceptedPaymentInformationCompleted,
         /// the result, including any error, is dropped without notice. A fault or a cancellation
         /// reaches the handler through Error and Cancelled, not as a thrown exception.
         /// </summary>
         private void OnGetAcceptedPaymentInformationOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.GetAcceptedPaymentInformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new GetAcceptedPaymentInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAcceptedPaymentInformationCompleted(this, new GetAcceptedPaymentInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,10 +120,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnIsEPayAcceptedOperationCompleted(object arg) {
-            // With no handler attached to fu, the IsEPayAccepted result is discarded.
-            if ((this.fu != null)) {
+            // With no handler attached to IsEPayAcceptedCompleted, the IsEPayAccepted result is discarded.
+            if ((this.IsEPayAcceptedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new IsEPayAcceptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsEPayAcceptedCompleted(this, new IsEPayAcceptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,10 +168,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetEPayMailingLabelOperationCompleted(object arg) {
-            // With no handler attached to fv, the mailing-label result is discarded.
-            if ((this.fv != null)) {
+            // With no handler attached to GetEPayMailingLabelCompleted, the mailing-label result is discarded.
+            if ((this.GetEPayMailingLabelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new GetEPayMailingLabelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetEPayMailingLabelCompleted(this, new GetEPayMailingLabelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,10 +216,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetEPayVoucherLinkOperationCompleted(object arg) {
-            // With no handler attached to fw, the voucher-link result is discarded.
-            if ((this.fw != null)) {
+            // With no handler attached to GetEPayVoucherLinkCompleted, the voucher-link result is discarded.
+            if ((this.GetEPayVoucherLinkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new GetEPayVoucherLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetEPayVoucherLinkCompleted(this, new GetEPayVoucherLinkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,10 +265,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetUpdateBlockingLevelOperationCompleted(object arg) {
-            // With no handler attached to fx, the blocking-level result is discarded.
-            if ((this.fx != null)) {
+            // With no handler attached to GetUpdateBlockingLevelCompleted, the blocking-level result is discarded.
+            if ((this.GetUpdateBlockingLevelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new GetUpdateBlockingLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUpdateBlockingLevelCompleted(this, new GetUpdateBlockingLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,11 +327,11 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetUpdateBlockingLevel2OperationCompleted(object arg) {
-            // With no handler attached to fy, the result is discarded. The event args receive the
+            // With no handler attached to GetUpdateBlockingLevel2Completed, the result is discarded. The event args receive the
             // whole results array, including both out values.
-            if ((this.fy != null)) {
+            if ((this.GetUpdateBlockingLevel2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new GetUpdateBlockingLevel2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUpdateBlockingLevel2Completed(this, new GetUpdateBlockingLevel2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,10 +379,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetUpdatedFileOperationCompleted(object arg) {
-            // With no handler attached to fz, the downloaded bytes are discarded.
-            if ((this.fz != null)) {
+            // With no handler attached to GetUpdatedFileCompleted, the downloaded bytes are discarded.
+            if ((this.GetUpdatedFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new GetUpdatedFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUpdatedFileCompleted(this, new GetUpdatedFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,10 +426,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetFileInfos2OperationCompleted(object arg) {
-            // With no handler attached to ga, the file details are discarded.
-            if ((this.ga != null)) {
+            // With no handler attached to GetFileInfos2Completed, the file details are discarded.
+            if ((this.GetFileInfos2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new GetFileInfos2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFileInfos2Completed(this, new GetFileInfos2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,10 +471,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetFileInfosOperationCompleted(object arg) {
-            // With no handler attached to gb, the file details are discarded.
-            if ((this.gb != null)) {
+            // With no handler attached to GetFileInfosCompleted, the file details are discarded.
+            if ((this.GetFileInfosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new GetFileInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFileInfosCompleted(this, new GetFileInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,10 +514,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnRefreshUpdateVersionsOperationCompleted(object arg) {
-            // With no handler attached to gc, the returned string is discarded.
-            if ((this.gc != null)) {
+            // With no handler attached to RefreshUpdateVersionsCompleted, the returned string is discarded.
+            if ((this.RefreshUpdateVersionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new RefreshUpdateVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshUpdateVersionsCompleted(this, new RefreshUpdateVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,10 +560,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetAvailableForms2OperationCompleted(object arg) {
-            // With no handler attached to gd, the form list is discarded.
-            if ((this.gd != null)) {
+            // With no handler attached to GetAvailableForms2Completed, the form list is discarded.
+            if ((this.GetAvailableForms2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new GetAvailableForms2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAvailableForms2Completed(this, new GetAvailableForms2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,10 +602,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetAvailableFormsOperationCompleted(object arg) {
-            // With no handler attached to ge, the form list is discarded.
-            if ((this.ge != null)) {
+            // With no handler attached to GetAvailableFormsCompleted, the form list is discarded.
+            if ((this.GetAvailableFormsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new GetAvailableFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAvailableFormsCompleted(this, new GetAvailableFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -656,10 +656,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetFormSpecFromInfoOperationCompleted(object arg) {
-            // With no handler attached to gf, the specification bytes are discarded.
-            if ((this.gf != null)) {
+            // With no handler attached to GetFormSpecFromInfoCompleted, the specification bytes are discarded.
+            if ((this.GetFormSpecFromInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new GetFormSpecFromInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFormSpecFromInfoCompleted(this, new GetFormSpecFromInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

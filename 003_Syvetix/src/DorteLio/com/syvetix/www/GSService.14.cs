@@ -69,12 +69,12 @@ using System.ComponentModel;
 		/// <summary>
 		/// Builds the completion event from the framework's InvokeCompletedEventArgs. Results,
 		/// error, cancel flag and user state are passed on unchanged. If no handler is attached to
-		/// gu, the outcome is dropped, and an error from the call goes unseen.
+		/// UploadOneFileCompleted, the outcome is dropped, and an error from the call goes unseen.
 		/// </summary>
 		private void OnUploadOneFileOperationCompleted(object arg) {
-			if ((this.gu != null)) {
+			if ((this.UploadOneFileCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gu(this, new UploadOneFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UploadOneFileCompleted(this, new UploadOneFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -160,13 +160,13 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises gv only if a handler is attached. With no handler attached, both the result and
+		/// Raises UploadOneFileWithPostCompleted only if a handler is attached. With no handler attached, both the result and
 		/// any error are discarded.
 		/// </summary>
 		private void OnUploadOneFileWithPostOperationCompleted(object arg) {
-			if ((this.gv != null)) {
+			if ((this.UploadOneFileWithPostCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gv(this, new UploadOneFileWithPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UploadOneFileWithPostCompleted(this, new UploadOneFileWithPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -251,13 +251,13 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises gw for each piece that completes. If no handler is attached, per-piece errors are
+		/// Raises UploadPartialFileCompleted for each piece that completes. If no handler is attached, per-piece errors are
 		/// silently lost.
 		/// </summary>
 		private void OnUploadPartialFileOperationCompleted(object arg) {
-			if ((this.gw != null)) {
+			if ((this.UploadPartialFileCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gw(this, new UploadPartialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UploadPartialFileCompleted(this, new UploadPartialFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -340,12 +340,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises gx only if a handler is attached.
+		/// Raises UploadPartialFileWithPostCompleted only if a handler is attached.
 		/// </summary>
 		private void OnUploadPartialFileWithPostOperationCompleted(object arg) {
-			if ((this.gx != null)) {
+			if ((this.UploadPartialFileWithPostCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gx(this, new UploadPartialFileWithPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UploadPartialFileWithPostCompleted(this, new UploadPartialFileWithPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -403,12 +403,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises gy only if a handler is attached.
+		/// Raises GetSqlUpdatesCompleted only if a handler is attached.
 		/// </summary>
 		private void OnGetSqlUpdatesOperationCompleted(object arg) {
-			if ((this.gy != null)) {
+			if ((this.GetSqlUpdatesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gy(this, new GetSqlUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetSqlUpdatesCompleted(this, new GetSqlUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -458,12 +458,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises gz only if a handler is attached.
+		/// Raises GetSupportedFilingDeadlinesCompleted only if a handler is attached.
 		/// </summary>
 		private void OnGetSupportedFilingDeadlinesOperationCompleted(object arg) {
-			if ((this.gz != null)) {
+			if ((this.GetSupportedFilingDeadlinesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gz(this, new GetSupportedFilingDeadlinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetSupportedFilingDeadlinesCompleted(this, new GetSupportedFilingDeadlinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -516,12 +516,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises ha only if a handler is attached.
+		/// Raises GetIs1099BasicCompleted only if a handler is attached.
 		/// </summary>
 		private void OnGetIs1099BasicOperationCompleted(object arg) {
-			if ((this.ha != null)) {
+			if ((this.GetIs1099BasicCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ha(this, new GetIs1099BasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetIs1099BasicCompleted(this, new GetIs1099BasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -574,12 +574,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises hb only if a handler is attached.
+		/// Raises GetTen99BoxesCompleted only if a handler is attached.
 		/// </summary>
 		private void OnGetTen99BoxesOperationCompleted(object arg) {
-			if ((this.hb != null)) {
+			if ((this.GetTen99BoxesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hb(this, new GetTen99BoxesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetTen99BoxesCompleted(this, new GetTen99BoxesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -636,12 +636,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises hc only if a handler is attached.
+		/// Raises GetTen99WithholdingBoxCompleted only if a handler is attached.
 		/// </summary>
 		private void OnGetTen99WithholdingBoxOperationCompleted(object arg) {
-			if ((this.hc != null)) {
+			if ((this.GetTen99WithholdingBoxCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hc(this, new GetTen99WithholdingBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetTen99WithholdingBoxCompleted(this, new GetTen99WithholdingBoxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -704,12 +704,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises hd only if a handler is attached.
+		/// Raises Include1099Completed only if a handler is attached.
 		/// </summary>
 		private void OnInclude1099OperationCompleted(object arg) {
-			if ((this.hd != null)) {
+			if ((this.Include1099Completed != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hd(this, new Include1099CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Include1099Completed(this, new Include1099CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -762,12 +762,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises he only if a handler is attached.
+		/// Raises Get1099BoxMinsCompleted only if a handler is attached.
 		/// </summary>
 		private void OnGet1099BoxMinsOperationCompleted(object arg) {
-			if ((this.he != null)) {
+			if ((this.Get1099BoxMinsCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.he(this, new Get1099BoxMinsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Get1099BoxMinsCompleted(this, new Get1099BoxMinsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -816,12 +816,12 @@ using System.ComponentModel;
 		}
 		
 		/// <summary>
-		/// Raises hf only if a handler is attached.
+		/// Raises GetVendorBoxesCompleted only if a handler is attached.
 		/// </summary>
 		private void OnGetVendorBoxesOperationCompleted(object arg) {
-			if ((this.hf != null)) {
+			if ((this.GetVendorBoxesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.hf(this, new GetVendorBoxesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetVendorBoxesCompleted(this, new GetVendorBoxesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -835,6 +835,23 @@ using System.ComponentModel;
                     webkey,
                     parentcompanyid});
             return ((string)(results[0]));
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }

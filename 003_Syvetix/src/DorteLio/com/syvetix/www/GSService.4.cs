@@ -695,5 +695,26 @@ namespace Syvetix.DorteLio.com.syvetix.www {
             // This overload delegates with a null userState to the overload that takes one.
             this.EmailEEOFileAsync(webkey, companyid, companyname, contactname, contactemail, EEOFile, null);
         }
+        
+        /// <remarks/>
+        public void EmailEEOFileAsync(string webkey, int companyid, string companyname, string contactname, string contactemail, byte[] EEOFile, object userState) {
+            if ((this.EmailEEOFileOperationCompleted == null)) {
+                this.EmailEEOFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEmailEEOFileOperationCompleted);
+            }
+            this.InvokeAsync("EmailEEOFile", new object[] {
+                        webkey,
+                        companyid,
+                        companyname,
+                        contactname,
+                        contactemail,
+                        EEOFile}, this.EmailEEOFileOperationCompleted, userState);
+        }
+        
+        private void OnEmailEEOFileOperationCompleted(object arg) {
+            if ((this.EmailEEOFileCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EmailEEOFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -8,6 +8,14 @@ namespace Syvetix.DorteLio.com.syvetix.www
 
     public partial class GSService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.syvetix.com/webservices/gsservice/SSNVCancelBatch", RequestNamespace="http://www.syvetix.com/webservices/gsservice/", ResponseNamespace="http://www.syvetix.com/webservices/gsservice/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void SSNVCancelBatch(string key, int batchid) {
+            this.Invoke("SSNVCancelBatch", new object[] {
+                        key,
+                        batchid});
+        }
+
         /// <summary>
         /// The event-based form runs the request in the background and raises
         /// SSNVCancelBatchCompleted through the synchronization context captured here. Starting it

@@ -8,12 +8,6 @@ namespace Syvetix.DorteLio.com.syvetix.www {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GSServiceSoap", Namespace="http://www.syvetix.com/webservices/gsservice/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[][]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpecField))]
     public partial class GSService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -30,14 +30,14 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         /// through unchanged.
         /// </summary>
         private void OnThrowExceptionOperationCompleted(object arg) {
-            // When dm is null, nothing is raised. The outcome of the call is silently dropped,
+            // When ThrowExceptionCompleted is null, nothing is raised. The outcome of the call is silently dropped,
             // including any Error it carried.
-            if ((this.dm != null)) {
+            if ((this.ThrowExceptionCompleted != null)) {
                 // This cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs. A different callback wired to the same field would
                 // break here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new ThrowExceptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ThrowExceptionCompleted(this, new ThrowExceptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,10 +99,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetAuthorizedSpecInfos2OperationCompleted(object arg) {
-            // When dn is null, the completion, and any error it holds, is dropped without notice.
-            if ((this.dn != null)) {
+            // When GetAuthorizedSpecInfos2Completed is null, the completion, and any error it holds, is dropped without notice.
+            if ((this.GetAuthorizedSpecInfos2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new GetAuthorizedSpecInfos2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAuthorizedSpecInfos2Completed(this, new GetAuthorizedSpecInfos2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,10 +171,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnCreateAxaptaAuthorizationOperationCompleted(object arg) {
-            // When dp is null, the authorization result, or its error, is discarded.
-            if ((this.dp != null)) {
+            // When CreateAxaptaAuthorizationCompleted is null, the authorization result, or its error, is discarded.
+            if ((this.CreateAxaptaAuthorizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new CreateAxaptaAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateAxaptaAuthorizationCompleted(this, new CreateAxaptaAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,10 +223,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetCanadaFormsOperationCompleted(object arg) {
-            // When dq is null, the forms, or the error, are dropped.
-            if ((this.dq != null)) {
+            // When GetCanadaFormsCompleted is null, the forms, or the error, are dropped.
+            if ((this.GetCanadaFormsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new GetCanadaFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCanadaFormsCompleted(this, new GetCanadaFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,10 +281,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetCanadaMetaFileOperationCompleted(object arg) {
-            // When du is null, the returned bytes, or the error, are lost.
-            if ((this.du != null)) {
+            // When GetCanadaMetaFileCompleted is null, the returned bytes, or the error, are lost.
+            if ((this.GetCanadaMetaFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new GetCanadaMetaFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCanadaMetaFileCompleted(this, new GetCanadaMetaFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,10 +334,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetCanadaFormSpecOperationCompleted(object arg) {
-            // When dv is null, the result is dropped.
-            if ((this.dv != null)) {
+            // When GetCanadaFormSpecCompleted is null, the result is dropped.
+            if ((this.GetCanadaFormSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new GetCanadaFormSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCanadaFormSpecCompleted(this, new GetCanadaFormSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,10 +397,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetCanadaEFilerOperationCompleted(object arg) {
-            // When dw is null, the package bytes, or the error, are lost.
-            if ((this.dw != null)) {
+            // When GetCanadaEFilerCompleted is null, the package bytes, or the error, are lost.
+            if ((this.GetCanadaEFilerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new GetCanadaEFilerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCanadaEFilerCompleted(this, new GetCanadaEFilerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,10 +450,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetCanadaSchemasOperationCompleted(object arg) {
-            // When dx is null, the schemas, or the error, are dropped.
-            if ((this.dx != null)) {
+            // When GetCanadaSchemasCompleted is null, the schemas, or the error, are dropped.
+            if ((this.GetCanadaSchemasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new GetCanadaSchemasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCanadaSchemasCompleted(this, new GetCanadaSchemasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,10 +502,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetQuebecSchemasOperationCompleted(object arg) {
-            // When dy is null, the result is lost.
-            if ((this.dy != null)) {
+            // When GetQuebecSchemasCompleted is null, the result is lost.
+            if ((this.GetQuebecSchemasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new GetQuebecSchemasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetQuebecSchemasCompleted(this, new GetQuebecSchemasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,10 +555,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetCanadaAuthorizationOperationCompleted(object arg) {
-            // When dz is null, the authorization, or the error, is dropped.
-            if ((this.dz != null)) {
+            // When GetCanadaAuthorizationCompleted is null, the authorization, or the error, is dropped.
+            if ((this.GetCanadaAuthorizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new GetCanadaAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCanadaAuthorizationCompleted(this, new GetCanadaAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,10 +600,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnDum1OperationCompleted(object arg) {
-            // When ea is null, the result is dropped.
-            if ((this.ea != null)) {
+            // When Dum1Completed is null, the result is dropped.
+            if ((this.Dum1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new Dum1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Dum1Completed(this, new Dum1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -644,10 +644,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnDumnWeatherOperationCompleted(object arg) {
-            // When eb is null, the result is dropped.
-            if ((this.eb != null)) {
+            // When DumnWeatherCompleted is null, the result is dropped.
+            if ((this.DumnWeatherCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new DumnWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DumnWeatherCompleted(this, new DumnWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -692,10 +692,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnDebugGetWeatherOperationCompleted(object arg) {
-            // When ec is null, the result is dropped.
-            if ((this.ec != null)) {
+            // When DebugGetWeatherCompleted is null, the result is dropped.
+            if ((this.DebugGetWeatherCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new DebugGetWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DebugGetWeatherCompleted(this, new DebugGetWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -741,10 +741,10 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         }
         
         private void OnGetWeatherOperationCompleted(object arg) {
-            // When ed is null, the weather result, or the error, is dropped.
-            if ((this.ed != null)) {
+            // When GetWeatherCompleted is null, the weather result, or the error, is dropped.
+            if ((this.GetWeatherCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new GetWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWeatherCompleted(this, new GetWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -370,7 +370,7 @@ namespace Syvetix.DorteLio.com.syvetix.www {
         private bool useDefaultCredentialsSetExplicitly;
             
         public GSService() {
-            this.Url = "http://www.syvetix.com/webservices/gsservice/gsservice.asmx";
+            this.Url = global::Syvetix.DorteLio.Properties.Settings.Default.Syvetix_DorteLio_com_syvetix_www_GSService;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

@@ -1,4 +1,4 @@
-namespace LocalTaxUpdater.com.syvetix.www {
+namespace Syvetix.DorteLio.com.syvetix.www {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
