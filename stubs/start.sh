@@ -47,3 +47,6 @@ if ! port_open "$TDSPORT"; then
   echo $! >"$RUN/SqlServerStandIn.pid"
   wait_port "$TDSPORT" $! "$RUN/SqlServerStandIn.log" "SQL Server stand-in"
 fi
+
+# --- Syvetix web service stand-in (SOAP, from stubs/data and stubs/updates), port SYVETIX_WS_PORT (default 8088) ---
+./ws.sh
