@@ -50,3 +50,6 @@ fi
 
 # --- Syvetix web service stand-in (SOAP, from stubs/data and stubs/updates), port SYVETIX_WS_PORT (default 8088) ---
 ./ws.sh
+
+# --- Windows registry values (Mono's registry files) ---
+"$STUBS/registry.sh"
