@@ -209,7 +209,10 @@ namespace Syvetix
 			HSSFWorkbook wb = new HSSFWorkbook();
 			wb.CreateInformationProperties();
 			wb.SummaryInformation.Title = sheetName;
-			wb.SummaryInformation.Subject = description;
+			if (description != null)
+			{
+				wb.SummaryInformation.Subject = description;
+			}
 			ISheet sheet = wb.CreateSheet(sheetName);
 			ICellStyle dateStyle = wb.CreateCellStyle();
 			dateStyle.DataFormat = HSSFDataFormat.GetBuiltinFormat("m/d/yy h:mm");

@@ -126,7 +126,7 @@ public class ReportsMain : Form
         sql += "from UPR41400 locals ";
         // The left join keeps unmapped codes, which show as 'No'. A code with several gslmapping
         // rows appears once per row.
-        sql += "left join gslmapping gsl on gsl.gslocaltax = locals.LOCALTAX ";
+        sql += "left join gslmapping gsl on gsl.gplocaltax = locals.LOCALTAX ";
         // Only active codes are listed.
         sql += "where INACTIVE = 0 ";
         
