@@ -1,18 +1,13 @@
 #!/bin/bash
-# Stands in for the Windows registry values the programs read (HKLM\SOFTWARE\Syvetix): Mono keeps HKLM as files under
-# $MONO_REGISTRY_PATH (default /etc/mono/registry). Writes the values that point at this checkout's build folders:
-#   UpdaterPath                   the updater IxleVex.exe (GeneralProperties.IxleVexPath)
-#   LocalTaxManager\InstallPath   the Local Tax Manager, whose log LocalManager.log goes there
-# Idempotent; called by stubs/start.sh.
+# Stands in for the installers' registry values (HKLM\SOFTWARE\Syvetix) that the programs read: Mono keeps HKLM as a
+# values.xml per key under its machine store (/etc/mono/registry/LocalMachine, or $MONO_REGISTRY_PATH/LocalMachine);
+# Mono's own registry code writes them here (csharp). Points them at the folders this checkout builds:
+#   UpdaterPath                   = build/IxleVex           (GeneralProperties.IxleVexPath: RunUpdater starts IxleVex.exe there)
+#   LocalTaxManager\InstallPath   = build/LocalTaxManager   (the Local Tax Manager's folder, which the updater updates)
+# Called by stubs/start.sh; run it again after moving the checkout.
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
-STORE=${MONO_REGISTRY_PATH:-/etc/mono/registry}/LocalMachine/software/syvetix
-values() {  # folder, then name=value pairs
-  local dir=$1; shift
-  mkdir -p "$dir"
-  { echo "<values>"
-    for nv in "$@"; do echo "<value name=\"${nv%%=*}\" type=\"string\">${nv#*=}</value>"; done
-    echo "</values>"; } >"$dir/values.xml"
-}
-values "$STORE" "UpdaterPath=$ROOT/build/IxleVex"
-values "$STORE/localtaxmanager" "InstallPath=$ROOT/build/LocalTaxManager"
+mkdir -p "$ROOT/build/IxleVex" "$ROOT/build/LocalTaxManager"
+UPDATER="$ROOT/build/IxleVex" LTM="$ROOT/build/LocalTaxManager" csharp -e '
+  Microsoft.Win32.Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Syvetix", "UpdaterPath", System.Environment.GetEnvironmentVariable("UPDATER"));
+  Microsoft.Win32.Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Syvetix\LocalTaxManager", "InstallPath", System.Environment.GetEnvironmentVariable("LTM"));'
