@@ -443,9 +443,9 @@ namespace Syvetix.DorteLio
         private static bool IsInsideFolder(string folder, string filePath)
         {
             string baseDir = Path.GetFullPath(folder + "\\");
-            if (!baseDir.EndsWith("\\"))
+            if (!baseDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                baseDir += "\\";
+                baseDir += Path.DirectorySeparatorChar;
             }
             return Path.GetFullPath(filePath).StartsWith(baseDir, StringComparison.OrdinalIgnoreCase);
         }
