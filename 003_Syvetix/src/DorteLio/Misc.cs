@@ -222,10 +222,11 @@ namespace Syvetix.DorteLio {
 
             string[] nl = new string[] { "\n", "\t", "," };
 
-            // fulladdress must not be null. Parts are not trimmed. Example: "12 Main St\nSuite
+            // fulladdress must not be null. Parts are trimmed. Example: "12 Main St\nSuite
             // 4\nSpringfield\nIL 62704-1234" gives Street1 "12 Main St", Street2 "Suite 4", City
             // "Springfield", State "IL", Zip "62704", ZipExtension "1234".
             string[] sparts = fulladdress.Split(nl, StringSplitOptions.None);
+            for (int i = 0; i < sparts.Length; i++) sparts[i] = sparts[i].Trim();
             if (sparts.Length < 3) {
                 // With fewer than three parts every field stays null.
                 return ai;
