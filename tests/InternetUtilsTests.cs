@@ -13,6 +13,7 @@ namespace Tests
         public void ProxyFromTheRegistryIsUsedForAllRequestsAndTheOldOneComesBackWhenSwitchedOff()
         {
             IWebProxy before = WebRequest.DefaultWebProxy;
+            bool existed = Registry.LocalMachine.OpenSubKey("SOFTWARE\\SyveTix") != null;
             RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\SyveTix");
             try
             {
@@ -35,6 +36,7 @@ namespace Tests
                 WebRequest.DefaultWebProxy = before;
                 foreach (string name in Names) key.DeleteValue(name, false);
                 key.Close();
+                if (!existed) Registry.LocalMachine.DeleteSubKey("SOFTWARE\\SyveTix", false);
             }
         }
     }
