@@ -34,17 +34,17 @@ namespace Syvetix.DorteLio
 					switch(taxidf.Trim().ToUpper())
 					{
 						case "EIN":
-							taxidn.Insert(2, "-");
+							taxidn = taxidn.Insert(2, "-");
 							break;
 						case "SSN":
-							taxidn.Insert(3, "-").Insert(7, "-");
+							taxidn = taxidn.Insert(3, "-").Insert(6, "-");
 							break;
 						case "TIN":
 							break;
 					}
 				}
 
-				// Example: type "SSN" and number "123456789" give "(SSN: 123456789)".
+				// Example: type "SSN" and number "123456789" give "(SSN: 123-45-6789)".
 				end = "(" + taxidf + ": " + taxidn + ")";
 			}
 
