@@ -7,9 +7,10 @@ dotnet build Syvetix.sln -nologo -v:q
 if [ -x stubs/start.sh ]; then stubs/start.sh; fi
 if [ -z "$DISPLAY" ]; then
   export DISPLAY=:99
-  if ! xdpyinfo -display :99 >/dev/null 2>&1 && [ ! -e /tmp/.X11-unix/X99 ]; then
+  if ! xdpyinfo >/dev/null 2>&1; then
+    rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
     Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
-    sleep 2
+    for _ in 1 2 3 4 5 6 7 8 9 10; do xdpyinfo >/dev/null 2>&1 && break; sleep 0.5; done
   fi
 fi
 export MONO_IOMAP=all

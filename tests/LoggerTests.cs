@@ -15,6 +15,8 @@ namespace Tests
             string log = Path.Combine(dir, "LocalManager.log");
             File.WriteAllText(log, "last run");
             File.WriteAllText(log + ".old", "run before");
+            // Other tests start the programs, whose logs stay open in this process.
+            CloseLog();
             try
             {
                 Logger.WriteToLog("not logging yet");
@@ -26,8 +28,7 @@ namespace Tests
             }
             finally
             {
-                if (Logger.sw != null) Logger.sw.Close();
-                Logger.sw = null;
+                CloseLog();
             }
             Assert.Equal("last run", File.ReadAllText(log + ".old"));
             Assert.Equal("run before", File.ReadAllText(log + "2.old"));
@@ -38,6 +39,12 @@ namespace Tests
             Assert.True(text.IndexOf("Message:Update failed") < text.IndexOf("Message:Disk full"));
             Assert.DoesNotContain("not logging yet", text);
             Directory.Delete(dir, true);
+        }
+
+        private static void CloseLog()
+        {
+            if (Logger.sw != null) Logger.sw.Close();
+            Logger.sw = null;
         }
     }
 }
