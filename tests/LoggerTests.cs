@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Syvetix.DorteLio;
 using Xunit;
 
@@ -15,8 +16,9 @@ namespace Tests
             string log = Path.Combine(dir, "LocalManager.log");
             File.WriteAllText(log, "last run");
             File.WriteAllText(log + ".old", "run before");
-            // Other tests start the programs, whose logs stay open in this process.
+            // Other tests start the programs, whose logs stay open in this process: begin as a new process does.
             CloseLog();
+            typeof(Logger).GetField("triedtoarchive", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
             try
             {
                 Logger.WriteToLog("not logging yet");
