@@ -49,7 +49,15 @@ if ! port_open "$TDSPORT"; then
 fi
 
 # --- Syvetix web service stand-in (SOAP, from stubs/data and stubs/updates), port SYVETIX_WS_PORT (default 8088) ---
-./ws.sh
+WSPORT=${SYVETIX_WS_PORT:-8088}
+if ! port_open "$WSPORT"; then
+  dotnet build WebServiceStandIn -nologo -v:q -o "$RUN/WebServiceStandIn" >"$RUN/WebServiceStandIn.build.log" ||
+    { cat "$RUN/WebServiceStandIn.build.log" >&2; exit 1; }
+  SYVETIX_WS_PORT=$WSPORT setsid nohup dotnet "$RUN/WebServiceStandIn/WebServiceStandIn.dll" "$STUBS" \
+    >>"$RUN/WebServiceStandIn.log" 2>&1 </dev/null &
+  echo $! >"$RUN/WebServiceStandIn.pid"
+  wait_port "$WSPORT" $! "$RUN/WebServiceStandIn.log" "web service stand-in"
+fi
 
 # --- Windows registry values (Mono's registry files) ---
 "$STUBS/registry.sh"
