@@ -228,18 +228,18 @@ namespace Tests
         [Fact]
         public void UpdateOnlyStartsTheUpdaterForTheLocalTaxManagerAndEnds()
         {
-            // A stand-in updater that notes the arguments it was started with.
-            string dir = Path.Combine(Path.GetTempPath(), "ltm-updater-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string updater = Path.Combine(dir, "IxleVex.exe"), noted = Path.Combine(dir, "args.txt");
-            File.WriteAllText(updater, "#!/bin/sh\necho \"$@\" > \"" + noted + "\"\n");
-            Process.Start("chmod", "+x " + updater).WaitForExit();
+            // The updater this checkout builds, started through RunUpdater as the program starts it.
+            string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "IxleVex"));
+            string log = Path.Combine(dir, "IxleVex.log");
+            string started = Path.Combine(dir, "IxleVex.exe") + "\0LOCALTAXMANAGER\0NotSilent\0127.0.0.1\0TWO\0";
             object old;
             using (RegistryKey k = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Syvetix"))
             {
                 old = k.GetValue("UpdaterPath");
             }
             SetValue("UpdaterPath", dir);
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            Process updater = null;
             try
             {
                 bool window = false;
@@ -249,13 +249,41 @@ namespace Tests
                     f.Close();
                 });
                 Assert.False(window);
-                Assert.True(WizardControlTests.PumpUntil(() => File.Exists(noted) && new FileInfo(noted).Length > 0));
-                Assert.Equal("LOCALTAXMANAGER NotSilent 127.0.0.1 TWO", File.ReadAllText(noted).Trim());
+                Assert.True(WizardControlTests.PumpUntil(() => (updater = updater ?? Started(started)) != null
+                    && File.GetLastWriteTime(log) > start && Read(log).Contains("Checking Local Tax Manager for Updates"), 60));
             }
             finally
             {
                 SetValue("UpdaterPath", old);
-                Directory.Delete(dir, true);
+                if (updater != null)
+                    updater.Kill();
+            }
+        }
+
+        /// <summary>
+        /// The process whose command line (Linux's /proc) holds the given arguments.
+        /// </summary>
+        private static Process Started(string args)
+        {
+            foreach (Process p in Process.GetProcesses())
+            {
+                try
+                {
+                    if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(args))
+                        return p;
+                }
+                catch (IOException)
+                {
+                }
+            }
+            return null;
+        }
+
+        private static string Read(string file)
+        {
+            using (StreamReader r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return r.ReadToEnd();
             }
         }
     }

@@ -37,9 +37,9 @@ namespace Tests
             public override WizardPage GetNext(string id) { return id == "StepOne" ? GetCachedPage("StepTwo") : null; }
         }
 
-        internal static bool PumpUntil(Func<bool> done)
+        internal static bool PumpUntil(Func<bool> done, int seconds = 5)
         {
-            DateTime end = DateTime.Now.AddSeconds(5);
+            DateTime end = DateTime.Now.AddSeconds(seconds);
             while (!done() && DateTime.Now < end)
             {
                 Application.DoEvents();

@@ -52,8 +52,8 @@ namespace Syvetix.DorteLio
 
 			{
 
-				// A null base path gives just "\IxleVex.exe".
-				return IxleVexPath + @"\IxleVex.exe";
+				// A null base path gives just the separator and "IxleVex.exe".
+				return IxleVexPath + Path.DirectorySeparatorChar + "IxleVex.exe";
 
 			}
 

@@ -560,7 +560,7 @@ namespace Syvetix.DorteLio
 		public static void UpdateUpdater()
 		{
 			Logger.WriteToLog("Spinning off a thread to update the updater.");
-			ThreadPool.QueueUserWorkItem(new WaitCallback(ActuallyUpdateUpdater));
+			new Thread(new ParameterizedThreadStart(ActuallyUpdateUpdater)).Start(); // a foreground thread: the work outlives Main
 		}
 
 		public static void ActuallyUpdateUpdater(object o)
