@@ -215,6 +215,13 @@ namespace Tests
         }
 
         [Fact]
+        public void SilentLeavesAnUpdateThatNeedsTheDatabaseToARunThatAsksForThePassword()
+        {
+            Assert.Null(MainClass.CreateWindow(Args("Silent")));
+            Assert.Empty(Files());
+        }
+
+        [Fact]
         public void AnUnknownProductOrModeStartsNoWindow()
         {
             Assert.Null(MainClass.CreateWindow(new string[] { "NOSUCHPRODUCT", "NotSilent", "empty", "empty" }));

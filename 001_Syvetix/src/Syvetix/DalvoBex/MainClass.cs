@@ -39,8 +39,9 @@ namespace Syvetix.DalvoBex
 
 		/// <summary>
 		/// Picks the product, then creates the window for the mode. A silent run checks first: it
-		/// gives null when nothing is newer, else a borderless window that applies the updates as
-		/// it loads. Null also when the arguments name no product or mode.
+		/// gives null when nothing is newer or when an update needs the sa password (left to a run
+		/// that asks for it), else a borderless window that applies the updates as it loads. Null
+		/// also when the arguments name no product or mode.
 		/// </summary>
 		public static DalvoBex CreateWindow(string[] args)
 		{
@@ -73,6 +74,12 @@ namespace Syvetix.DalvoBex
 				if (form.neededUpdates == null || form.neededUpdates.Count == 0)
 				{
 					Logger.WriteToLog("Nothing to update silently for " + info.ProductName + ".");
+					form.Dispose();
+					return null;
+				}
+				if (form.neededUpdates.HasSQL)
+				{
+					Logger.WriteToLog("The updates for " + info.ProductName + " need the sa password; they are left to a run that asks for it.");
 					form.Dispose();
 					return null;
 				}
