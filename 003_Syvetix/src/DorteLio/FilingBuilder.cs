@@ -11,7 +11,7 @@ namespace Syvetix.DorteLio
 	public class BuildMessages
 	{
 		/// <summary>
-		/// Turns a field such as "Company [EIN: 123456789]" into "(EIN: 123456789)". The text must
+		/// Turns a field such as "Company [EIN: 123456789]" into "(EIN: 12-3456789)". The text must
 		/// contain '[' and a ':' after it, or Substring or the strs[1] index throws. An empty type
 		/// or number gives an empty string.
 		/// </summary>

@@ -837,10 +837,6 @@ using System.ComponentModel;
             return ((string)(results[0]));
         }
         
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
-        }
-        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
