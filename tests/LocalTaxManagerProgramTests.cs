@@ -250,7 +250,7 @@ namespace Tests
                 });
                 Assert.False(window);
                 Assert.True(WizardControlTests.PumpUntil(() => (updater = updater ?? Started(started)) != null
-                    && File.GetLastWriteTime(log) > start && Read(log).Contains("Checking Local Tax Manager for Updates"), 60));
+                    && File.GetLastWriteTime(log) > start && File.ReadAllText(log).Contains("Checking Local Tax Manager for Updates"), 60));
             }
             finally
             {
@@ -277,14 +277,6 @@ namespace Tests
                 }
             }
             return null;
-        }
-
-        private static string Read(string file)
-        {
-            using (StreamReader r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-            {
-                return r.ReadToEnd();
-            }
         }
     }
 }
