@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -104,6 +105,24 @@ namespace Tests
                 Assert.Equal("Local Tax Manager is already fully updated.", form.Controls["updatelab"].Text);
                 Assert.False(form.Controls["bUpdate"].Visible);
                 form.Close();
+            }
+            // With the service out of reach the window says so and offers Close.
+            SettingsBase settings = (SettingsBase)typeof(GSService).Assembly.GetType("Syvetix.DorteLio.Properties.Settings").GetProperty("Default").GetValue(null);
+            const string url = "Syvetix_DorteLio_com_syvetix_www_GSService";
+            object served = settings[url];
+            settings[url] = "http://127.0.0.1:1/webservices/gsservice/gsservice.asmx";
+            try
+            {
+                using (DalvoBex form = Open("NotSilent"))
+                {
+                    Assert.Equal("Syvetix could not check Local Tax Manager for updates.", form.Controls["updatelab"].Text);
+                    Assert.True(form.Controls["bClose"].Visible);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                settings[url] = served;
             }
         }
 

@@ -334,6 +334,14 @@ namespace Syvetix.DalvoBex
 
             this.bCheck.Visible = false;
 
+            if (this.neededUpdates == null)
+            {
+                this.ShowError("Syvetix could not check " + this.info.ProductName + " for updates.");
+                this.panscroll.Visible = false;
+                this.Cursor = Cursors.Default;
+                return;
+            }
+
             if (this.neededUpdates.Count == 0)
             {
                 updatelab.Text = this.info.ProductName + " is already fully updated.";
@@ -503,6 +511,7 @@ namespace Syvetix.DalvoBex
                     this.RenameTimer.Interval = 180000;
                     this.RenameTimer.Elapsed += new ElapsedEventHandler(RenameTimer_Elapsed);
                     this.RenameTimer.AutoReset = true;
+                    this.RenameTimer.SynchronizingObject = this;
                     this.RenameTimer.Start();
 
                     Logger.WriteToLog("Started the finalize timer successfully.");
@@ -517,6 +526,8 @@ namespace Syvetix.DalvoBex
                 try
                 {
                     this.DoRenames();
+                    if (this.RenameTimer != null)
+                        this.RenameTimer.Stop();
                     Logger.WriteToLog("Finalization completed successfully.");
                     this.updatelab.Text = "The Update Process has completed successfully.";
                     this.updatelab.ForeColor = Color.Black;
