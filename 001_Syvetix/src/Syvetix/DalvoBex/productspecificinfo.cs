@@ -69,10 +69,10 @@ namespace Syvetix.DalvoBex
 			infoRequests.AddFileRequest(clientpath,"PTO\\Client");
 			foreach(InstallPackage pack in GeneralProperties.PTOPackages)
 			{
-				// A package whose version string fails to index (e.g. empty) is logged and skipped
-				// so the other requests still go out. The server key uses only the first character
-				// of the version text, so versions "10.0" and "1.2" both map to "PTO\\GP1".
-				try{infoRequests.AddFileRequest(pack.Path, "PTO\\GP" + pack.Version.ToString()[0]);}catch(Exception ex){Logger.WriteToLog(ex,"Error while trying to get updates for a specific PTO package: " + pack.LongString);}
+				// A package whose request fails is logged and skipped so the other requests still
+				// go out. The server key uses the whole-number part of the version, so version
+				// "10.0" maps to "PTO\\GP10" and "1.2" to "PTO\\GP1".
+				try{infoRequests.AddFileRequest(pack.Path, "PTO\\GP" + decimal.Truncate(pack.Version));}catch(Exception ex){Logger.WriteToLog(ex,"Error while trying to get updates for a specific PTO package: " + pack.LongString);}
 			}
 			infoRequests.AddFileRequest(GeneralProperties.PTOWebPath,"PTO\\WebPortal");
 
