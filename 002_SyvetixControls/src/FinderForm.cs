@@ -35,6 +35,7 @@ namespace Syvetix.Controls
         private GPFlatButton fbFind;
         private GPLabelandText ltSearch;
         private bool autoFilter;
+        private bool allowFind = true;
 
         /// <summary>
         /// Every row item ever built. Auto-filter rebuilds the visible list from here, so hidden
@@ -153,10 +154,11 @@ namespace Syvetix.Controls
         {
             get
             {
-                return fbFind.Visible;
+                return allowFind;
             }
             set
             {
+                allowFind = value;
                 fbFind.Visible = value;
             }
         }
