@@ -27,6 +27,7 @@ namespace Syvetix.Controls
         {
             // Repaints the whole panel so the border is drawn at the new size.
             this.Invalidate();
+            base.OnResize(e);
         }
         public Color Bordercolor
         {
