@@ -186,7 +186,7 @@ namespace Syvetix.Controls
 		{
 			// The box is moved on every paint so it stays right of the caption, whatever
 			// LabelWidth is.
-			box.Location = new Point(this.lab.Location.X + this.lab.Width, lab.Height);
+			box.Location = new Point(this.lab.Location.X + this.lab.Width, lab.Location.Y);
 		}
 
 	}
