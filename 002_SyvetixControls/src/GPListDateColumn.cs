@@ -226,9 +226,9 @@ namespace Syvetix.Controls
 			focused[this.ColumnIndex] = dtw.val;
 			if(this.OnDateSelected!=null){
 				
-				// The event gets the list's focused row, which may differ from the row just
-				// written when the fallback picked another one.
-				this.OnDateSelected(this, this.list.FocusedRow, this.ColumnIndex);
+				// The event gets the row just written, which may differ from the list's focused
+				// row when the fallback picked another one.
+				this.OnDateSelected(this, focused, this.ColumnIndex);
 			}
 		}
 
