@@ -238,9 +238,10 @@ namespace Syvetix.Controls
         {
             GPListRow lr = list.Rows.FocusedRow;
             int ind = lr == null ? -1 : lr.FocusedColumnIndex;
-            // onLink is called without a null check, so a link handler must be supplied. With no
+            // onLink is called only when a link handler was supplied. With no
             // focused row the handler gets null and -1.
-            this.onLink(this, lr, ind);
+            if (this.onLink != null)
+                this.onLink(this, lr, ind);
             if (sort)
             {
                 // The header-click event is raised only when sort is set.
