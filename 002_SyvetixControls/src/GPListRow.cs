@@ -287,11 +287,15 @@ namespace Syvetix.Controls
 					{}
 					break;
 			}
-			// Only text box cells copy Text back into Tag, so their value becomes the displayed
-			// string, including any currency formatting.
+			// Text box cells copy Text back into Tag, so their value becomes the displayed string,
+			// including any currency formatting; date cells copy the picked date.
 			if(l.ItemType == GPListItemTypes.Textbox)
 			{
 				c.Tag = (object)c.Text;
+			}
+			else if(l.ItemType == GPListItemTypes.Date)
+			{
+				c.Tag = (object)((DateTimePicker)c).Value;
 			}
 		}
 
