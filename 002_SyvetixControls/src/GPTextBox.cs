@@ -24,6 +24,7 @@ namespace Syvetix.Controls
 			set
 			{
 				borderColor = value;
+				this.BackColor = value;
 			}
 		}
 		public override string Text
