@@ -163,7 +163,8 @@ namespace Syvetix.Controls
 			this.pandata.Refresh();
 
 			DataRow newRow = datatoload.NewRow();
-			datatoload.Rows.Add(newRow);
+			if(allowmorerows)
+				datatoload.Rows.Add(newRow);
 
 			GenericRow gr = new GenericRow(newRow, this.pandata.Controls.Count % 2 == 0 ?  mainBackColor : alternatingbackcolor, columns, this.focushogger);
 
