@@ -425,12 +425,12 @@ namespace Syvetix.DorteLio
 					if (dir != null)
 					{
 						// Keeps a single trailing backslash so MagNETPathAndFile can append the
-						// file name directly. The Standalone.exe fallback path has none.
+						// file name directly. The Standalone.exe fallback path ends with one too.
 						dir = dir[dir.Length - 1] == '\\' ? dir : dir + '\\';
 					}
 					else if (File.Exists(GeneralProperties.GSCCorePath + "\\MagNET\\Standalone.exe"))
 					{
-						dir = GeneralProperties.GSCCorePath + "\\MagNET";
+						dir = GeneralProperties.GSCCorePath + "\\MagNET\\";
 					}
 					
 					return dir;
@@ -875,14 +875,14 @@ namespace Syvetix.DorteLio
 
 					XmlDocument d = new XmlDocument();
 					d.Load(GeneralProperties.GSCCorePath + "\\theme.xml");
-					// Only a file whose first node is GSCTheme is read. A leading XML declaration
-					// is the first child and makes this check fail.
-					if (d.FirstChild.Name != "GSCTheme")
+					// Only a file whose root element is GSCTheme is read. A leading XML
+					// declaration is not the root element and does not affect this check.
+					if (d.DocumentElement.Name != "GSCTheme")
 					{
 						return info;
 					}
 
-					foreach (XmlNode n in d.FirstChild.ChildNodes)
+					foreach (XmlNode n in d.DocumentElement.ChildNodes)
 					{
 						try
 						{
