@@ -281,7 +281,9 @@ namespace Syvetix.DorteLio.IO
 					continue;
 					
 				// Add throws on a duplicate key, so two non-empty cells under the same header name
-				// fail the read; a null header also throws here.
+				// fail the read; cells under a null header are skipped.
+				if( headers[k] == null )
+					continue;
 				lineData.Add( headers[k], lineVal );
 			}
             // A row with no non-empty cell returns null, which callers take as the end of data
@@ -298,6 +300,8 @@ namespace Syvetix.DorteLio.IO
             {
                 app = new ApplicationClass();
             }
+            try
+            {
             // Opens read-only with updating of links turned off.
             workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
             // Only the sheet active when the workbook was saved is read.
@@ -368,6 +372,12 @@ namespace Syvetix.DorteLio.IO
                 object rowTest = ((Range)this.workSheet.Cells[xlNumRows, xlColStart]).Value2;
                 if (rowTest == null || rowTest.ToString().Trim() == String.Empty)
                     break;
+            }
+            }
+            catch
+            {
+                CloseFiles();
+                throw;
             }
 
 		}
