@@ -324,10 +324,10 @@ namespace Syvetix.DorteLio.IO
                     lineVal = range.Value2.ToString();
                 }
 
-                // Null headers from blank header cells are skipped. Add still throws when two
-                // non-empty cells share a header name.
+                // Null headers from blank header cells are skipped. When two non-empty cells
+                // share a header name, the later one is kept.
                 if (headers[k] != null)
-                    lineData.Add(headers[k], lineVal);
+                    lineData[headers[k]] = lineVal;
             }
             // An all-empty row returns null, which callers read as the end of the sheet.
             if (lineData.Count == 0)
@@ -346,11 +346,19 @@ namespace Syvetix.DorteLio.IO
             {
                 app = new ApplicationClass();
             }
-            workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
-            // Unlike the first reader, this reads sheet 1 by index, not the active sheet, so
-            // sheetNumber and the sheet being read stay in step.
-            this.workSheet = (Worksheet)workBook.Sheets[1];
-            this.InitWorksheetForReading();
+            try
+            {
+                workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
+                // Unlike the first reader, this reads sheet 1 by index, not the active sheet, so
+                // sheetNumber and the sheet being read stay in step.
+                this.workSheet = (Worksheet)workBook.Sheets[1];
+                this.InitWorksheetForReading();
+            }
+            catch
+            {
+                CloseFiles();
+                throw;
+            }
 
         }
 
