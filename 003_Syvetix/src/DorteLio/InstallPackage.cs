@@ -17,7 +17,7 @@ namespace Syvetix.DorteLio
 		public string Path;
 		/// <summary>
 		/// Left at 0 when the version text cannot be parsed by the constructor. decimal.Parse uses
-		/// the current culture, so "1.5" may fail where the decimal separator is a comma.
+		/// the invariant culture, so "1.5" is read the same whatever the machine's culture.
 		/// </summary>
 		public decimal Version;
 		public string DB;
@@ -27,7 +27,7 @@ namespace Syvetix.DorteLio
 			this.Path = path;
 			try
 			{
-				this.Version = decimal.Parse(version);
+				this.Version = decimal.Parse(version, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch
 			{
