@@ -214,12 +214,12 @@ namespace Syvetix.DorteLio
 		{
 			public int	length;
 			public int	memoryLoad;
-			public int	totalPhys;
-			public int	availPhys;
-			public int	totalPageFile;
-			public int	availPageFile;
-			public int	totalVirtual;
-			public int	availVirtual;
+			public UIntPtr	totalPhys;
+			public UIntPtr	availPhys;
+			public UIntPtr	totalPageFile;
+			public UIntPtr	availPageFile;
+			public UIntPtr	totalVirtual;
+			public UIntPtr	availVirtual;
 		}
 
 		[System.Runtime.InteropServices.DllImport("kernel32.dll")]
@@ -233,7 +233,7 @@ namespace Syvetix.DorteLio
         {
 			MemoryStatus ms = new MemoryStatus();
 			GlobalMemoryStatus(ref ms);
-			TotalRAM = ms.totalPhys / 1024000;
+			TotalRAM = (int)(ms.totalPhys.ToUInt64() / 1024000);
 
             OperatingSystem = Environment.OSVersion.Version.ToString();
             DotNetVersion = VoyeurUtils.LatestDotNet;
@@ -282,10 +282,10 @@ namespace Syvetix.DorteLio
                 {
                     Logger.WriteToLog(ex,"Error while running update pro on " + targetdir + ".  upd files will not be updated.");
                 }
-                if (!restartDone)
-                {
-                    RunUpdatePro(Application.StartupPath,true, argstring);
-                }
+            }
+            if (!restartDone)
+            {
+                RunUpdatePro(Application.StartupPath,true, argstring);
             }
         }
 
@@ -917,6 +917,12 @@ namespace Syvetix.DorteLio
 				do
 				{
 					actread = ms.Read(buffer, 0, bytesAtOnce);
+					if (actread != bytesAtOnce)
+					{
+						byte[] lastpart = new byte[actread];
+						Array.Copy(buffer, lastpart, actread);
+						buffer = lastpart;
+					}
 					try
 					{
 						string result = gs.UploadPartialFile(webkey, name, comp, companydir, qtrdir, comments, fname, buffer, zipped, actread != bytesAtOnce); //last is only true when the bytes read were less than the requested
