@@ -152,6 +152,7 @@ namespace LocalTaxUpdater.Update
             catch (Exception e) 
             {
                 Logger.WriteToLog("Error while filling GP codes.", e);
+                throw;
             }
         }
 
