@@ -2071,10 +2071,11 @@ namespace Syvetix.WizardControl
 			// one page at a time.
 			WizardPage loopx = this.curpage;
 			Stack forward = new Stack();
-			// When no later page has the step, the loop ends at the null from GetNext and nothing
-			// is shown; the stack was already rebuilt above.
+			// When no later page has the step, the loop ends at the null from GetNext, or at a
+			// page met again, and nothing is shown; the stack was already rebuilt above.
 			while ((loopx = wf.GetNext(loopx.Name)) != null)
 			{
+				if (loopx == this.curpage || forward.Contains(loopx)) break;
 				if (loopx.MacroStep == step)
 				{
 					this.pagestack.Push(this.curpage);
@@ -2292,6 +2293,12 @@ namespace Syvetix.WizardControl
 					}
 				}
 
+				if (hs == null)
+				{
+					this.showhelp = false;
+					Cursor = Cursors.Default;
+					return;
+				}
 				hs.Closed += new EventHandler(hs_Closed);
 				
 				Rectangle wa = Screen.GetWorkingArea(this.ParentForm); Size buffer = new Size(450, ParentForm.Height);
@@ -2356,11 +2363,11 @@ namespace Syvetix.WizardControl
 		{
 			this.hs = null;
 			this.SuspendLayout();
-			Location = prevLocation; 
+			this.ParentForm.Location = prevLocation; 
 			this.ParentForm.WindowState = this.prevWindowState;
 			if(this.ParentForm.WindowState != FormWindowState.Maximized)
 			{
-				Size = prevSize;
+				this.ParentForm.Size = prevSize;
 			}
 			this.ResumeLayout();
 			cbShowHelp.Checked = false;
