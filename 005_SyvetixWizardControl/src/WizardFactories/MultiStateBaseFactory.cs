@@ -86,7 +86,10 @@ namespace Syvetix.WizardControl.WizardFactories
 		{
 			try
 			{
-				ws.SaveState();
+				if(ws != null)
+				{
+					ws.SaveState();
+				}
 				if(otherStates != null)
 				{
 					foreach (WizardState state in otherStates)
