@@ -77,9 +77,22 @@ namespace Syvetix.WizardControl
             string filename = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + type.Name + ".bin";
             if (!File.Exists(filename))
             {
-                // Without a file the type needs a public parameterless constructor, and nothing is
-                // saved even when saveifnewed is true.
-                return (WizardState)type.Assembly.CreateInstance(type.FullName);
+                // Without a file the type needs a public parameterless constructor, and the new
+                // state is saved when saveifnewed is true.
+                WizardState newState = (WizardState)type.Assembly.CreateInstance(type.FullName);
+                // The save error is swallowed so the new state is still returned.
+                try
+                {
+                    if (saveifnewed)
+                    {
+                        newState.persist = true;
+                        newState.SaveState();
+                    }
+                }
+                catch
+                {
+                }
+                return newState;
             }
             else
             {
