@@ -115,7 +115,7 @@ namespace Syvetix.DorteLio {
             }
 
             try {
-                result = decimal.Parse(sdecimal);
+                result = decimal.Parse(sdecimal, System.Globalization.CultureInfo.InvariantCulture);
             } catch {
                 return false;
             }
