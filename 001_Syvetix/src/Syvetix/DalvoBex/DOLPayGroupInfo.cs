@@ -57,9 +57,7 @@ namespace Syvetix.DalvoBex
             }
 
             // Now, get the updates!
-            Syvetix.DorteLio.UpdateCollection ret = Syvetix.DorteLio.Transmit.GetNeededUpdates(dolpath, @"CustomApps\DOLPayGroup", dbname);
-
-            return ret;
+            return Syvetix.DorteLio.Transmit.GetNeededUpdates(dolpath, @"CustomApps\DOLPayGroup", dbname);
         }
         
 

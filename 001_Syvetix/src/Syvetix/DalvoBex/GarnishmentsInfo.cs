@@ -24,15 +24,15 @@ namespace Syvetix.DalvoBex
             this.allpaths = new ArrayList();
 
 
-            string path1 = Syvetix.DorteLio.GeneralProperties.GarnishmentClientPath;
+            string corePath = Syvetix.DorteLio.GeneralProperties.GarnishmentClientPath;
 
-            if (path1 == null)
-                path1 = System.Windows.Forms.Application.StartupPath;
-            allpaths.Add(path1);
+            if (corePath == null)
+                corePath = System.Windows.Forms.Application.StartupPath;
+            allpaths.Add(corePath);
             
 
             Syvetix.DorteLio.Transmit.FileInfoRequestCollection fir = new Syvetix.DorteLio.Transmit.FileInfoRequestCollection();
-            fir.AddFileRequest(path1, @"Garnishments\Core");
+            fir.AddFileRequest(corePath, @"Garnishments\Core");
 
             RegistryKey rk = Syvetix.DorteLio.GeneralProperties.SyvetixRegistryKey.OpenSubKey(@"Garnishments\Components");
 

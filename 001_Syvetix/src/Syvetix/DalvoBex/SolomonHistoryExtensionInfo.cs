@@ -28,15 +28,15 @@ namespace Syvetix.DalvoBex
             this.allpaths = new ArrayList();
 
 
-            string path1 = Syvetix.DorteLio.GeneralProperties.SolomonHistoryExtensionPath;
+            string corePath = Syvetix.DorteLio.GeneralProperties.SolomonHistoryExtensionPath;
 
-            if (path1 == null)
-                path1 = System.Windows.Forms.Application.StartupPath;
-            allpaths.Add(path1);
+            if (corePath == null)
+                corePath = System.Windows.Forms.Application.StartupPath;
+            allpaths.Add(corePath);
             
 
             Syvetix.DorteLio.Transmit.FileInfoRequestCollection fir = new Syvetix.DorteLio.Transmit.FileInfoRequestCollection();
-            fir.AddFileRequest(path1, @"SolHist\Core");
+            fir.AddFileRequest(corePath, @"SolHist\Core");
 
             RegistryKey rk = Syvetix.DorteLio.GeneralProperties.SyvetixRegistryKey.OpenSubKey(@"SolomonHistoryExtension\Components");
 
