@@ -28,16 +28,16 @@ namespace LocalTaxUpdater
             {
                 try
                 {
-                    Syvetix.Login log = new Syvetix.Login();
-                    log.ShowDialog();
+                    Syvetix.Login login = new Syvetix.Login();
+                    login.ShowDialog();
                     // A null ConnectionString means the dialog was cancelled, so the program
                     // exits.
-                    if (log.ConnectionString != null)
+                    if (login.ConnectionString != null)
                     {
-                        MainForm.serverName = log.Server;
-                        MainForm.databaseName = log.Catalog;
-                        MainForm.userName = log.Username;
-                        MainForm.password = log.Password;
+                        MainForm.serverName = login.Server;
+                        MainForm.databaseName = login.Catalog;
+                        MainForm.userName = login.Username;
+                        MainForm.password = login.Password;
                     }
                     else
                     {

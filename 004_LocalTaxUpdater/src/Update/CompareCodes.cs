@@ -49,8 +49,7 @@ namespace LocalTaxUpdater.Update {
 				string error = null;
 				List<string> gslocals = new List<string>();
 				List<string> gplocals = new List<string>();
-				string GSSql = PackageStuffs.InUse.SqlOurMappedCodes;
-				using( GSSqlDataReader dr = SqlUtils.GetReader(GSSql,MainForm.Scon1) ){
+				using( GSSqlDataReader dr = SqlUtils.GetReader(PackageStuffs.InUse.SqlOurMappedCodes,MainForm.Scon1) ){
 					while( dr.Read() ){
 						LocalTaxCode gpCode = null;
 						try {
@@ -66,7 +65,7 @@ namespace LocalTaxUpdater.Update {
 						if( gpCode.LocalTax != null ) {
 							gpCode.AddAllTableRows(dr.GetString("gplocaltax"),MainForm.Scon2);
 
-							WSDataRow endrow = gss.GetGSLocalTaxCodeRow(MainForm.webkey,dr.GetString("gslocaltax"),out error);
+							WSDataRow gsCodeRow = gss.GetGSLocalTaxCodeRow(MainForm.webkey,dr.GetString("gslocaltax"),out error);
 							if( error != null ) {
 								Logger.WriteToLog("Error while getting gs tax code row: " + error);
 								this.labRes.Text = "There was an error while downloading current local tax information.";
@@ -75,22 +74,22 @@ namespace LocalTaxUpdater.Update {
 								// ucs.mappings and Next still disabled.
 								return;
 							}
-							if( endrow == null ) {
+							if( gsCodeRow == null ) {
 								Logger.WriteToLog("Could Not Find GS code for " + dr.GetString("gslocaltax"));
 
 								// A locality the service no longer knows is kept with a null
 								// service code and Matches false, so the results can tell the user
 								// to re-map it.
-								LocalCodeMapping l3 = new LocalCodeMapping(gpCode,null);
-								l3.Differences = "\r\nThe Local Tax Manager was no longer able to find information on this locality.  Please re-map your " + PackageStuffs.InUse.ShortName + " code to an existent locality and try updating again.";
-								l3.Matches = false;
-								ucs.mappings.Add(l3);
+								LocalCodeMapping notFoundMapping = new LocalCodeMapping(gpCode,null);
+								notFoundMapping.Differences = "\r\nThe Local Tax Manager was no longer able to find information on this locality.  Please re-map your " + PackageStuffs.InUse.ShortName + " code to an existent locality and try updating again.";
+								notFoundMapping.Matches = false;
+								ucs.mappings.Add(notFoundMapping);
 								progUpdate.Increment(1);
 								continue;
 							}
 							LocalTaxCode gsCode = null;
 							try {
-								gsCode = new LocalTaxCode(endrow);
+								gsCode = new LocalTaxCode(gsCodeRow);
 								if( gsCode.LocalTax != null && gsCode.LocalTax.StartsWith("HZDCYA") )
 									gsCode.ToString();
 							} catch( Exception gse ) {

@@ -162,7 +162,7 @@ namespace LocalTaxUpdater.Update
         /// </summary>
         private void bSave_Click(object sender, EventArgs e)
         {
-            string updcmd = null;
+            string delcmd = null;
             string inscmd = null;
             try 
             {
@@ -182,19 +182,17 @@ namespace LocalTaxUpdater.Update
 
                 // The delete always runs before the insert, so each package code keeps at most one
                 // mapping row. Saving again replaces the old link.
-                updcmd = String.Format("delete from gslmapping where gplocaltax = {0};",valgplc);
+                delcmd = String.Format("delete from gslmapping where gplocaltax = {0};",valgplc);
                 inscmd = String.Format("insert into gslmapping (gplocaltax, gslocaltax) values ({0},{1})",valgplc,valgslc);
 
-                ListViewItem selisel = listGPCodes.SelectedItems[0];
-
-                SqlUtils.ExecuteNonQuery(updcmd, MainForm.Scon1);
-                selisel.ImageIndex = 0;
+                SqlUtils.ExecuteNonQuery(delcmd, MainForm.Scon1);
+                gpselecteditem.ImageIndex = 0;
                 // A picker value of the literal text "null" clears the link: the row is deleted
                 // and nothing is inserted, so the icon stays unlinked.
                 if (valgslc != "'null'") //Don't link a null to a repositories code
                 {
                     SqlUtils.ExecuteNonQuery(inscmd, MainForm.Scon1);
-                    selisel.ImageIndex = 1;
+                    gpselecteditem.ImageIndex = 1;
                 }
                 listGPCodes.SelectedItems.Clear();
                 bSave.Visible = false;
@@ -205,7 +203,7 @@ namespace LocalTaxUpdater.Update
             {
                 // Both SQL strings are logged. Either one can still be null if the failure came
                 // before they were built.
-                Logger.WriteToLog(ex, "Error while mapping a gslcode to a gpcode: " + updcmd + "; " + inscmd);
+                Logger.WriteToLog(ex, "Error while mapping a gslcode to a gpcode: " + delcmd + "; " + inscmd);
                 VisualUtils.ShowError("Unable to map your " + PackageStuffs.InUse.ShortName +
                     " code to that locality.", "Could not Save");
             }

@@ -15,7 +15,6 @@ namespace LocalTaxUpdater.Update {
 		}
 
 		public override WizardPage GetNext(string id) {
-			UpdateCodesState ucs = (UpdateCodesState) State;
 			switch(id) {
 				case "MapCodes":
 					return GetCachedPage("CompareCodes");
