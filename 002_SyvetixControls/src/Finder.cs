@@ -21,7 +21,7 @@ namespace Syvetix.Controls
 		public object datasource;
 		private string dir;
 		private FinderForm.FinderStyles finderStyle;
-		private bool evenmapped = false;
+		private bool eventMapped = false;
 
 		public event FinderSelectedHandler FinderSelected = null;
 		
@@ -61,11 +61,11 @@ namespace Syvetix.Controls
 			this.datasource = datasource;
 			this.finderStyle = finderStyle;
 			
-			// evenmapped keeps Finder_Click attached at most once, so repeated Init calls with
+			// eventMapped keeps Finder_Click attached at most once, so repeated Init calls with
 			// AutoMapClick still open one dialog per click.
-			if(AutoMapClick && !this.evenmapped){
+			if(AutoMapClick && !this.eventMapped){
 				this.Click += new System.EventHandler(this.Finder_Click);
-				evenmapped = true;
+				eventMapped = true;
 			}
 
 			// The Default style gets a transparent background; every other style gets the shared
@@ -114,7 +114,7 @@ namespace Syvetix.Controls
 			else{
 				DataView dv = (DataView)this.datasource;
 				dv.RowFilter = this.filtersql;
-				this.ff = new FinderForm((DataView)dv);
+				this.ff = new FinderForm(dv);
 			}
 			this.ff.dir.Text = this.dir;
 		}

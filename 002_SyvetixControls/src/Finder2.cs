@@ -16,7 +16,7 @@ namespace Syvetix.Controls
 		public System.Data.DataTable datasource;
 		private string dir;
 		private FinderForm.FinderStyles finderStyle;
-		private bool evenmapped = false;
+		private bool eventMapped = false;
 		private System.Windows.Forms.TextBox linkedBox;
 		public delegate void FinderSelectedHandler(object sender, DataRow selected);
 		public event FinderSelectedHandler FinderSelected;
@@ -73,12 +73,12 @@ namespace Syvetix.Controls
 			this.dir = dir;
 			this.datasource = datasource;
 			this.finderStyle = finderStyle;
-			// evenmapped stops repeated Init calls from attaching Finder_Click more than once.
+			// eventMapped stops repeated Init calls from attaching Finder_Click more than once.
 			// Each extra handler would open the dialog again on the same click.
-			if(AutoMapClick && !evenmapped)
+			if(AutoMapClick && !eventMapped)
 			{
 				this.Click += new EventHandler(Finder_Click);
-				evenmapped = true;
+				eventMapped = true;
 			}
 			this.BackColor = this.finderStyle == FinderForm.FinderStyles.Default ? Color.Transparent : GPUtils.backColor;
 		}

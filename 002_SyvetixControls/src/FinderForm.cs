@@ -326,13 +326,13 @@ namespace Syvetix.Controls
             lvGrid.Clear();
             lvGrid.Columns.Clear();
             int x = 0;
-            int index = 0;
+            int columnCount = 0;
             GPGridHeader gp;
             foreach(DataColumn dc in dv.Table.Columns)
             {
                 if (displayColumns == null || this.displayColumns.Contains(dc.ColumnName))
                 {
-                    index++;
+                    columnCount++;
                     gp = new GPGridHeader();
                     gp.MouseUp += new MouseEventHandler(gh_MouseUp);
                     gp.Name = dc.Caption;
@@ -350,7 +350,7 @@ namespace Syvetix.Controls
             foreach(DataRowView drv in dv)
             {
                 // Sized to the number of displayed columns counted above.
-                string[] items = new string[index];
+                string[] items = new string[columnCount];
                 int i = -1;
                 for(int col = 0; col < dv.Table.Columns.Count; col++)
                 {

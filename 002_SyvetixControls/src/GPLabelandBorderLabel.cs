@@ -181,12 +181,12 @@ namespace Syvetix.Controls
 			this.Controls.Add(this.pictureBox1);
 			this.Name = "GPLabelandBorderLabel";
 			this.Size = new System.Drawing.Size(184, 20);
-			this.Resize += new System.EventHandler(this.GPLabelandText_SizeChanged);
+			this.Resize += new System.EventHandler(this.GPLabelandBorderLabel_Resize);
 			this.ResumeLayout(false);
 
 		}
 		#endregion
-		private void GPLabelandText_SizeChanged(object sender, System.EventArgs e)
+		private void GPLabelandBorderLabel_Resize(object sender, System.EventArgs e)
 		{
 		}
 

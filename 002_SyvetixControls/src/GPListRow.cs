@@ -271,7 +271,7 @@ namespace Syvetix.Controls
 				return;
 			}
 
-			int col = this.Controls.IndexOf((Control)sender);
+			int col = this.Controls.IndexOf(c);
 
 			IGPListColumn l = list.Columns[col];
 			switch(l.Format)
@@ -291,11 +291,11 @@ namespace Syvetix.Controls
 			// including any currency formatting; date cells copy the picked date.
 			if(l.ItemType == GPListItemTypes.Textbox)
 			{
-				c.Tag = (object)c.Text;
+				c.Tag = c.Text;
 			}
 			else if(l.ItemType == GPListItemTypes.Date)
 			{
-				c.Tag = (object)((DateTimePicker)c).Value;
+				c.Tag = ((DateTimePicker)c).Value;
 			}
 		}
 

@@ -172,9 +172,8 @@ namespace Syvetix.Controls
 
 		private GPListRow Add(string[] values, bool useBlanks){
 			this.rowSurface.SuspendLayout();
-			string errorMessage = "You must add a row with as many values as columns.";
 			// The value count must equal the column count exactly, or a plain Exception is thrown.
-			if(values.Length!=this.list.Columns.Count)throw new Exception(errorMessage);
+			if(values.Length!=this.list.Columns.Count)throw new Exception("You must add a row with as many values as columns.");
 			
 			GPListRow gr = this.FirstBlankRow;
 			// A blank row is reused in place unless useBlanks is false. AddBlank always appends,

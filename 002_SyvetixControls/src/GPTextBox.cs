@@ -154,11 +154,10 @@ namespace Syvetix.Controls
 
 		private void GPTextBox_Resize(object sender, System.EventArgs e)
 		{
-			Size temp = this.Size;
 			// The height is held at the text box height plus 8; a 13-high text box gives a 21-high
 			// control. Setting Size raises Resize again, and that second pass finds the height
 			// already matching.
-			if(temp.Height != textBox1.Height + 8)
+			if(this.Height != textBox1.Height + 8)
 			{
 				this.Size = new Size(this.Width, textBox1.Size.Height + 8);
 			}

@@ -437,10 +437,10 @@ namespace Syvetix.Controls
 
 			if(tbl.Rows[tbl.Rows.Count - 1] == row)
 			{
-				DataRow addr = tbl.NewRow();
-				tbl.Rows.Add(addr);
+				DataRow newRow = tbl.NewRow();
+				tbl.Rows.Add(newRow);
 				this.dataheight = sender.Location.Y + sender.Height;
-				GenericRow gr = new GenericRow(addr, this.pandata.Controls.Count % 2 == 0 ?  mainBackColor : alternatingbackcolor, sender.columns, tb);
+				GenericRow gr = new GenericRow(newRow, this.pandata.Controls.Count % 2 == 0 ?  mainBackColor : alternatingbackcolor, sender.columns, tb);
 				AddRow(gr);
 			}
 		}
@@ -480,15 +480,15 @@ namespace Syvetix.Controls
 
 			// At least one row must remain here. If the last row no longer reaches the bottom, one
 			// blank row is appended, keeping the one-pixel overlap.
-			GenericRow addRow = (GenericRow) pandata.Controls[pandata.Controls.Count - 1];
+			GenericRow lastRow = (GenericRow) pandata.Controls[pandata.Controls.Count - 1];
 
-			if(addRow.Bottom < pandata.Bottom)
+			if(lastRow.Bottom < pandata.Bottom)
 			{
 				
 				DataRow newRow = datatoload.NewRow();
 				datatoload.Rows.Add(newRow);
-				GenericRow gr = new GenericRow(newRow, this.pandata.Controls.Count % 2 == 0 ?  mainBackColor : alternatingbackcolor, addRow.columns, this.focushogger);					
-				this.dataheight = addRow.Bottom - 1;
+				GenericRow gr = new GenericRow(newRow, this.pandata.Controls.Count % 2 == 0 ?  mainBackColor : alternatingbackcolor, lastRow.columns, this.focushogger);					
+				this.dataheight = lastRow.Bottom - 1;
 				AddRow(gr);
 			}
 
