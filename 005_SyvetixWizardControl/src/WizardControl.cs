@@ -27,7 +27,7 @@ namespace Syvetix.WizardControl
 		bool flatButtons, helpavailable;
 		bool defaultSplitBottomVisible;
 
-		Orientation tnailo = Orientation.TopRight;
+		Orientation thumbnailOrientation = Orientation.TopRight;
 		WizardPageLayout layout = WizardPageLayout.Standard;
 		WizardButton[] buttons = WizardButtonSets.StandardButtons;
 		Color defaultButtonBackColor = Color.FromName("Control");
@@ -116,7 +116,7 @@ namespace Syvetix.WizardControl
 			DefaultButtonBackColor = Color.FromArgb(175,237,179);
 			DefaultButtonTextColor = Color.Black;
 			DefaultContentColor = Color.White;
-			DefaultDescriptionFont = new Font("Microsoft Sans Serif", (float)8, FontStyle.Regular);
+			DefaultDescriptionFont = new Font("Microsoft Sans Serif", 8, FontStyle.Regular);
 			DefaultDescriptionFontColor = Color.Black;
 			DefaultHeadingColor = Color.White; 
 			DefaultNavigationColor = Color.White;
@@ -173,15 +173,15 @@ namespace Syvetix.WizardControl
 			tb.Dock = DockStyle.Fill;
 			stdpanbot.Controls.Add(tb);
 
-			SquareButton btnext = new SquareButton(stdbfin,true); 
+			SquareButton btfin = new SquareButton(stdbfin,true); 
+			btfin.Click+=new EventHandler (this.NavButtonPressed);
+			btfin.Location= new Point(btfin.Location.X,btfin.Location.Y+1);
+			stdbfin = btfin;
+
+			SquareButton btnext = new SquareButton(stdbnext,true);
 			btnext.Click+=new EventHandler (this.NavButtonPressed);
 			btnext.Location= new Point(btnext.Location.X,btnext.Location.Y+1);
-			stdbfin = btnext;
-
-			SquareButton btnext2 = new SquareButton(stdbnext,true);
-			btnext2.Click+=new EventHandler (this.NavButtonPressed);
-			btnext2.Location= new Point(btnext2.Location.X,btnext2.Location.Y+1);
-			stdbnext = btnext2;
+			stdbnext = btnext;
 
 			SquareButton btprev = new SquareButton(stdbprev,true);
 			btprev.Click+=new EventHandler(this.NavButtonPressed);
@@ -264,18 +264,18 @@ namespace Syvetix.WizardControl
 		public void LookLikeLTM ()
 		{
 			HelpURLPrefix = "http://www.helpsite.example/LTM/";
-			defaultSplitFadeColor = Color.FromArgb((int)(0x7b),(int)(0x7b),(int)(0xa8));
-			defaultSplitTopColor=Color.FromArgb((int)(0x7b),(int)(0x7b),(int)(0xa8));
+			defaultSplitFadeColor = Color.FromArgb(0x7b,0x7b,0xa8);
+			defaultSplitTopColor=Color.FromArgb(0x7b,0x7b,0xa8);
 			DefaultThumbnailOrientation=Orientation.TopRight;
 			this.defaultTopImage = pictureBox3.Image;
-			DefaultSplitBottomColor = Color.FromArgb((int)(0x7b),(int)(0x7b),(int)(0xa8));
+			DefaultSplitBottomColor = Color.FromArgb(0x7b,0x7b,0xa8);
 			this.DefaultSplitBottomVisible=true;
 			this.DefaultSplitTopHeight = 2;
 			DefaultContentColor=Color.White;
 			this.looklike = "LTM";
 			this.DefaultButtonBackColor = Color.White;
-			this.DefaultNavigationColor = Color.FromArgb((int)(0xe7),(int)(0xe7),(int)(0xef));
-			this.DefaultHeadingColor = Color.FromArgb((int)171,(int)202,(int)232);
+			this.DefaultNavigationColor = Color.FromArgb(0xe7,0xe7,0xef);
+			this.DefaultHeadingColor = Color.FromArgb(171,202,232);
 			this.FlatButtons = true;
 		}
 		#endregion
@@ -389,11 +389,11 @@ namespace Syvetix.WizardControl
 		{
 			get 
 			{
-				return tnailo;
+				return thumbnailOrientation;
 			}
 			set
 			{
-				tnailo = value;
+				thumbnailOrientation = value;
 			}
 		}
 
@@ -822,12 +822,12 @@ namespace Syvetix.WizardControl
 			this.wf = wf;
 			panstd.Dock = DockStyle.Fill;
 			pansplit.Dock = DockStyle.Fill;
-			ArrayList sentpages = new ArrayList();
+			ArrayList seenPages = new ArrayList();
 			WizardPage thePage = wf.GetFirst();
 			while (thePage != null)
 			{
-				if (sentpages.Contains(thePage)) break;
-				sentpages.Add(thePage);
+				if (seenPages.Contains(thePage)) break;
+				seenPages.Add(thePage);
 				if (thePage.PageLayout == WizardPageLayout.Standard)
 				{
 					this.stdpanmain.Controls.Add(thePage);
@@ -1723,11 +1723,11 @@ namespace Syvetix.WizardControl
 				if (looklike=="Typica")
 					rb.FlatStyle=FlatStyle.System;
 			}
-			CheckBox  rbm = c as CheckBox;
-			if (rbm != null)
+			CheckBox  cb = c as CheckBox;
+			if (cb != null)
 			{
 				if (looklike=="Typica")
-					rbm.FlatStyle=FlatStyle.System;
+					cb.FlatStyle=FlatStyle.System;
 			}
 			#endregion
 			foreach (Control child in c.Controls)
@@ -2069,17 +2069,17 @@ namespace Syvetix.WizardControl
 			// If the step was not visited, walk forward through the factory from the current page.
 			// The current page and every page skipped over are pushed, so Back retraces the jump
 			// one page at a time.
-			WizardPage loopx = this.curpage;
+			WizardPage page = this.curpage;
 			Stack forward = new Stack();
 			// When no later page has the step, the loop ends at the null from GetNext, or at a
 			// page met again, and nothing is shown; the stack was already rebuilt above.
-			while ((loopx = wf.GetNext(loopx.Name)) != null)
+			while ((page = wf.GetNext(page.Name)) != null)
 			{
-				if (loopx == this.curpage || forward.Contains(loopx)) break;
-				if (loopx.MacroStep == step)
+				if (page == this.curpage || forward.Contains(page)) break;
+				if (page.MacroStep == step)
 				{
 					this.pagestack.Push(this.curpage);
-					DisplayPage(loopx, NavigationDirection.Backward);
+					DisplayPage(page, NavigationDirection.Backward);
 					object[] tosave = forward.ToArray();
 					for (int x=tosave.Length-1;x>=0;x--)
 					{
@@ -2089,7 +2089,7 @@ namespace Syvetix.WizardControl
 				}
 				else
 				{
-					forward.Push(loopx);
+					forward.Push(page);
 				}
 			}
 		}
@@ -2102,7 +2102,7 @@ namespace Syvetix.WizardControl
 		/// delayed action back to the UI thread with Invoke, because page controls may only be
 		/// touched there.
 		/// </summary>
-		private void ThreadedDelayPageAction(object WizardPage)
+		private void ThreadedDelayPageAction(object page)
 		{
 			try
 			{
@@ -2110,8 +2110,7 @@ namespace Syvetix.WizardControl
 				// Skips the call when the control was closed during the wait; any remaining
 				// failure of Invoke is swallowed by the catch.
 				if (this.IsDisposed) return;
-				DelayPageActionDelegate dP = new DelayPageActionDelegate(this.DelayPageActionCallback);
-				base.Invoke(dP , new Object[1] {WizardPage});
+				base.Invoke(new DelayPageActionDelegate(this.DelayPageActionCallback), new Object[1] {page});
 			}
 			catch { }
 		}
@@ -2207,12 +2206,11 @@ namespace Syvetix.WizardControl
 		/// </summary>
 		private WizardButton GetWizardButtonFromButton(Button b)
 		{
-			String badName;
-			badName = b.Name.ToLower();
-			if (badName.IndexOf("prev") != -1) return WizardButton.Prev;
-			if (badName.IndexOf("next") != -1) return WizardButton.Next;
-			if ((badName.IndexOf("quit") != -1) || (badName.IndexOf("can") != -1)) return WizardButton.Quit;
-			if (badName.IndexOf("help") != -1) return WizardButton.Help;
+			string lowerName = b.Name.ToLower();
+			if (lowerName.IndexOf("prev") != -1) return WizardButton.Prev;
+			if (lowerName.IndexOf("next") != -1) return WizardButton.Next;
+			if ((lowerName.IndexOf("quit") != -1) || (lowerName.IndexOf("can") != -1)) return WizardButton.Quit;
+			if (lowerName.IndexOf("help") != -1) return WizardButton.Help;
 			return WizardButton.None;
 		}
 
@@ -2301,7 +2299,7 @@ namespace Syvetix.WizardControl
 				}
 				hs.Closed += new EventHandler(hs_Closed);
 				
-				Rectangle wa = Screen.GetWorkingArea(this.ParentForm); Size buffer = new Size(450, ParentForm.Height);
+				Rectangle wa = Screen.GetWorkingArea(this.ParentForm); Size helpSize = new Size(450, ParentForm.Height);
 				prevLocation = this.ParentForm.Location; prevSize = this.ParentForm.Size; 
 				this.prevWindowState = ParentForm.WindowState;
 				this.SuspendLayout();
@@ -2313,22 +2311,22 @@ namespace Syvetix.WizardControl
 				if(ParentForm.WindowState != FormWindowState.Maximized)
 				{
 					// if it will go over the screen, move them both!
-					int amtleftover = wa.Width - (this.ParentForm.Location.X + this.ParentForm.Width + buffer.Width);
-					int ox;
+					int amtleftover = wa.Width - (this.ParentForm.Location.X + this.ParentForm.Width + helpSize.Width);
+					int overflow;
 					if (amtleftover < 0)
 					{
-						ox = Math.Abs(amtleftover);
-						if (ox > ParentForm.Location.X) 
+						overflow = Math.Abs(amtleftover);
+						if (overflow > ParentForm.Location.X) 
 						{ 
 							// then there is extra to the left side too, too much help
-							int left_x = ox - ParentForm.Location.X;
+							int left_x = overflow - ParentForm.Location.X;
 							this.ParentForm.Location = new Point(0,ParentForm.Location.Y);
 							this.ParentForm.Size = new Size (ParentForm.Width - left_x,
 								this.ParentForm.Height);
 						}
 						else // if there is just enough room on the left side to make it work.
 						{
-							this.ParentForm.Location = new Point(this.ParentForm.Location.X - ox, this.ParentForm.Location.Y);
+							this.ParentForm.Location = new Point(this.ParentForm.Location.X - overflow, this.ParentForm.Location.Y);
 						}
 					}
 				}
@@ -2336,14 +2334,14 @@ namespace Syvetix.WizardControl
 				{
 					// handles full screens
 					ParentForm.Location = new System.Drawing.Point(wa.X, wa.Y);
-					ParentForm.Size = new Size (wa.Width - buffer.Width,
+					ParentForm.Size = new Size (wa.Width - helpSize.Width,
 						ParentForm.Height);
 					ParentForm.WindowState = FormWindowState.Normal;
 				}
 				this.ResumeLayout();
 				hs.SuspendLayout();
 				hs.Location = new Point(this.ParentForm.Location.X + this.ParentForm.Width,this.ParentForm.Location.Y);
-				hs.Size = buffer;
+				hs.Size = helpSize;
 				hs.ResumeLayout();
 			}
 			hs.ShowHelp(curpage.WizGetHelp());
@@ -2388,9 +2386,9 @@ namespace Syvetix.WizardControl
 					string helpurl = HelpURLPrefix + curpage.ToString().Replace("Syvetix.Typica.","").Replace(" ","")+".html";
 					if (-1 !=this.HelpURLPrefix.IndexOf("SyvetixCenter"))
 					{
-						string cpage = this.curpage.WizGetHelp();
-						if (cpage == null) return;
-						helpurl = HelpURLPrefix+ cpage +".html";
+						string helpKey = this.curpage.WizGetHelp();
+						if (helpKey == null) return;
+						helpurl = HelpURLPrefix+ helpKey +".html";
 					}
 					System.Diagnostics.Process.Start("iexplore",helpurl);
 				}

@@ -23,7 +23,7 @@ namespace Syvetix.WizardControl
 		private Color cDesc, cTitle, cHeading, cNavigation, cContent, cSecondary;
 		private Font fTitle, fDesc;
 		private WizardPageLayout layout = WizardPageLayout.Standard;
-		private Orientation tnailo;
+		private Orientation thumbnailOrientation;
 		private WizardButton[] displaybuttons;
 		private string macrostep;
 		private string type;
@@ -62,7 +62,7 @@ namespace Syvetix.WizardControl
 			cNavigation = Color.Empty;
 			cContent = Color.Empty;
 			cSecondary = Color.Empty;
-			tnailo = Orientation.WizardControlDefault;
+			thumbnailOrientation = Orientation.WizardControlDefault;
 			layout = WizardPageLayout.WizardControlDefault;
 		}
 		public virtual string WizTitle
@@ -169,8 +169,8 @@ namespace Syvetix.WizardControl
 		#region WizardPane
 		public virtual Orientation ThumbnailOrientation
 		{
-			get{return tnailo;}
-			set{tnailo = value;}
+			get{return thumbnailOrientation;}
+			set{thumbnailOrientation = value;}
 		}
 		public virtual WizardPageLayout PageLayout
 		{
