@@ -110,9 +110,7 @@ namespace Syvetix
 		{
 			email = email.Trim();
 			
-			string RegexToUse = string.Empty;
-			
-			RegexToUse = @"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$";
+			string RegexToUse = @"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$";
 			
 			if(Regex.IsMatch(email, RegexToUse, RegexOptions.IgnoreCase | RegexOptions.Singleline) == false)
 				return false;

@@ -95,12 +95,12 @@ namespace Syvetix.DorteLio
             for (int i = 0; i < rawstring.Length; i++)
             {
                 bool uppercaseMe = Char.IsUpper(rawstring[i]);
-                bool isLastCharUpper = (rawstring.Length > i + 1 ? Char.IsUpper(rawstring[i + 1]) : false);
+                bool nextCharIsUpper = (rawstring.Length > i + 1 ? Char.IsUpper(rawstring[i + 1]) : false);
                 bool prevCharIsUpper = (i - 1 >= 0 ? Char.IsUpper(rawstring[i - 1]) : false);
 
                 // A space goes before a capital unless capitals lie on both sides of it, which
                 // keeps acronyms in one piece.
-                if (uppercaseMe && !(isLastCharUpper && prevCharIsUpper))
+                if (uppercaseMe && !(nextCharIsUpper && prevCharIsUpper))
                     finalString.Append(' ');
                 finalString.Append(rawstring[i]);
             }
@@ -114,7 +114,6 @@ namespace Syvetix.DorteLio
         /// </summary>
         public static string PhraseToAbbreviation(string phrase, int maxlength)
         {
-            string originalPhrase = phrase;
             phrase = phrase.Trim();
             if (phrase.Length <= maxlength)
                 return phrase;

@@ -30,7 +30,7 @@ namespace Syvetix.DorteLio
 			int slen = 250;
 			// The buffer holds 250 bytes read as ASCII; the returned length trims the unused zero
 			// bytes, and a zero return, on failure, yields an empty string.
-			byte[] sret = new byte[250];
+			byte[] sret = new byte[slen];
 			// call function 
 			int ret = GetShortPathName (longfilename, sret, slen);
 			// convert collapsed filename byte array to string

@@ -349,13 +349,13 @@ namespace Syvetix.DorteLio
 
 					// The upper-cased copy is the same length as the original, so indexes found in
 					// it are used on fields[2] directly.
-					string ToUpperOnBytes = fields[2].ToUpper();
-					if (ToUpperOnBytes.IndexOf("NO VALUE OR DEFAULT VALUE") != -1)
+					string upperText = fields[2].ToUpper();
+					if (upperText.IndexOf("NO VALUE OR DEFAULT VALUE") != -1)
 					{
 						msg = "Missing the " + fields[1].Trim() + ".";
 						kindaMsg = "Missing " + fields[1].Trim();
 					}
-					else if (ToUpperOnBytes.IndexOf("SHORTENED BECAUSE") != -1)
+					else if (upperText.IndexOf("SHORTENED BECAUSE") != -1)
 					{
 						//skip messages with these tags -- address, name, zip, vendor name
 						if (fields[1].ToLower().IndexOf("address") != -1 ||
@@ -372,7 +372,7 @@ namespace Syvetix.DorteLio
 						// Example: text ending "VAL=ABCDEFlen=5" gives the value "ABCDEF" and the
 						// maximum length "5". "len=" is matched in lower case on the original
 						// text.
-						string shortVal = fields[2].Substring(ToUpperOnBytes.IndexOf("VAL=") + 4);
+						string shortVal = fields[2].Substring(upperText.IndexOf("VAL=") + 4);
 						string shortAvailLen = shortVal.Substring(shortVal.IndexOf("len=") + 4);
 						shortVal = shortVal.Substring(0,shortVal.IndexOf("len="));
 
@@ -438,7 +438,7 @@ namespace Syvetix.DorteLio
 			finally
 			{
 				//close our file handle
-				(sr as IDisposable).Dispose();
+				sr.Dispose();
 			}
 
 			//set our referenced values

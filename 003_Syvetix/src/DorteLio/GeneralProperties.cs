@@ -305,7 +305,7 @@ namespace Syvetix.DorteLio
 					}
 					finally
 					{
-						if(mdir != null) (mdir as IDisposable).Dispose();
+						if(mdir != null) mdir.Dispose();
 					}
 				}
 				catch{}
@@ -408,8 +408,7 @@ namespace Syvetix.DorteLio
 					string dir = null;
 					try
 					{
-						RegistryKey registryKey = Registry.LocalMachine;
-						registryKey = SyvetixRegistryKey.OpenSubKey("Mag.NET");
+						RegistryKey registryKey = SyvetixRegistryKey.OpenSubKey("Mag.NET");
 						if (registryKey != null)
 						{
 							dir = (string)registryKey.GetValue("InstallPath");
@@ -474,8 +473,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey(@"Professional PTO\PTO Web");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey(@"Professional PTO\PTO Web");
 					if (key != null)
 					{
 						return (string)key.GetValue("InstallPath");
@@ -499,8 +497,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey(@"Professional PTO\PTO Client");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey(@"Professional PTO\PTO Client");
 					if (key != null)
 					{
 						return (string)key.GetValue("InstallPath");
@@ -542,8 +539,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey("Garnishments");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey("Garnishments");
 					if (key != null)
 					{
 						return (string)key.GetValue("InstallPath");
@@ -584,8 +580,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey("LocalTaxManager");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey("LocalTaxManager");
 					if (key != null)
 					{
 						return (string)key.GetValue("InstallPath");
@@ -626,8 +621,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey("SolomonHistoryExtension");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey("SolomonHistoryExtension");
 					if (key != null)
 					{
 						return (string)key.GetValue("InstallPath");
@@ -687,8 +681,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey(@"LaborCenter");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey(@"LaborCenter");
 					if (key != null)
 					{
 						return (string)key.GetValue("WorkingDirectory");
@@ -711,8 +704,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey(@"LaborCenter");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey(@"LaborCenter");
 					if (key != null)
 					{
 						return (string)key.GetValue("InstallPath");
@@ -761,8 +753,7 @@ namespace Syvetix.DorteLio
 
 				try
 				{
-					RegistryKey key = Registry.LocalMachine;
-					key = SyvetixRegistryKey.OpenSubKey(@"Professional PTO\PTO Client");
+					RegistryKey key = SyvetixRegistryKey.OpenSubKey(@"Professional PTO\PTO Client");
 					// Each subkey of PTO Client is one package. A subkey missing its values is
 					// skipped, not fatal, so the result may be partial or empty but is never null.
 					if (key == null)
@@ -1075,13 +1066,12 @@ namespace Syvetix.DorteLio
 							if (subKey.Length > 0)
 							{
 								char prefix = subKey[0];
-								string postfix = subKey;
 					
 								if (prefix == 'v' && 
 									(sLatestDotNet == null || 
-									sLatestDotNet.CompareTo(postfix) == -1)) 
+									sLatestDotNet.CompareTo(subKey) == -1)) 
 								{
-									sLatestDotNet = postfix;
+									sLatestDotNet = subKey;
 								}
 							}
 						}

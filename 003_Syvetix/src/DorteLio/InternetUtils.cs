@@ -20,21 +20,19 @@ namespace Syvetix.DorteLio
 		{
 			try 
 			{
-				Microsoft.Win32.RegistryKey desktopKey = Registry.LocalMachine;
-				desktopKey = desktopKey.OpenSubKey ( "SOFTWARE\\SyveTix" );
+				Microsoft.Win32.RegistryKey settingsKey = Registry.LocalMachine;
+				settingsKey = settingsKey.OpenSubKey ( "SOFTWARE\\SyveTix" );
 
 				// No settings key means the current proxy selection is left unchanged.
-				if ( desktopKey == null ) 
+				if ( settingsKey == null ) 
 					return;
 
-				object ProxAdd = desktopKey.GetValue ( "ProxAdd" ) ;
-				object ProxPort = desktopKey.GetValue ( "ProxPort");
-				string ProxUse = (string)desktopKey.GetValue ( "ProxUse" );
-				string proxaddress = (string) ProxAdd;
-				string proxportstring = (string) ProxPort;;
-				string proxuser = (string) desktopKey.GetValue ( "ProxUser" );
-				string proxpass = (string) desktopKey.GetValue ( "ProxPass" );
-				string proxpost = (string) desktopKey.GetValue ( "ProxPost" );
+				string ProxUse = (string)settingsKey.GetValue ( "ProxUse" );
+				string proxaddress = (string) settingsKey.GetValue ( "ProxAdd" );
+				string proxportstring = (string) settingsKey.GetValue ( "ProxPort" );
+				string proxuser = (string) settingsKey.GetValue ( "ProxUser" );
+				string proxpass = (string) settingsKey.GetValue ( "ProxPass" );
+				string proxpost = (string) settingsKey.GetValue ( "ProxPost" );
 
 				//  Empty this out by default
 				string proxdomain = null;
@@ -44,7 +42,7 @@ namespace Syvetix.DorteLio
 				//  this registry key will not be there in old instances
 				try 
 				{
-					proxdomain = (string) desktopKey.GetValue ( "ProxDomain" );
+					proxdomain = (string) settingsKey.GetValue ( "ProxDomain" );
 				}
 				catch 
 				{

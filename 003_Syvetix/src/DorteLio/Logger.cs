@@ -166,7 +166,7 @@ namespace Syvetix.DorteLio
 					// Each line reaches the file at once, so the log survives a crash.
 					sw.AutoFlush = true;
 				}
-				catch ( Exception se ) 
+				catch
 				{
 					// The logging file could not be opened, so create a different logging file
 					f = new FileStream (filename + System.Diagnostics.Process.GetCurrentProcess ().Id.ToString (), FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
@@ -175,8 +175,6 @@ namespace Syvetix.DorteLio
 					sw = new StreamWriter (f);
 
 					sw.AutoFlush = true;
-
-					string blah = se.ToString ();
 				}
 
 				try 
@@ -191,9 +189,8 @@ namespace Syvetix.DorteLio
 						" version " + fileversion.FileMajorPart + "."+fileversion.FileMinorPart + "."+fileversion.FileBuildPart  +
 						" at " + DateTime.Now.ToString ());
 				}
-				catch ( Exception se ) 
+				catch
 				{
-					string blah = se.ToString ();
 				}
 			}
 			catch 

@@ -132,8 +132,7 @@ namespace Syvetix.DorteLio {
             public string ZipExtension;
         }
         public static bool TryDate(string sDate, out DateTime result) {
-            DateTime dummy = DateTime.MinValue;
-            result = dummy;
+            result = DateTime.MinValue;
             if ( sDate == null )
                 return false;
             // exclude dates like “04/00/2008“
@@ -246,14 +245,14 @@ namespace Syvetix.DorteLio {
                 ai.Street2 = ai.Street2.Substring(1);
             }
             ai.City = sparts[sparts.Length - 2];
-            string zcb = sparts[sparts.Length - 1];
-            int pos = zcb.IndexOf(" ");
-            if (zcb.Length > 4 && pos != -1) {
-                ai.State = zcb.Substring(0, pos);
-                ai.Zip = zcb.Substring(pos + 1);
+            string stateZip = sparts[sparts.Length - 1];
+            int pos = stateZip.IndexOf(" ");
+            if (stateZip.Length > 4 && pos != -1) {
+                ai.State = stateZip.Substring(0, pos);
+                ai.Zip = stateZip.Substring(pos + 1);
             }
             else {
-                ai.Zip = zcb;
+                ai.Zip = stateZip;
             }
             // ai.Zip is passed by value, so overwriting it through the out parameter does not
             // disturb the parse.

@@ -149,7 +149,7 @@ namespace Syvetix.DorteLio
 				try
 				{
 					RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\.NETFramework\\Policy");
-					string north = null;
+					string latest = null;
 					if (rk!=null)
 					{
 						string[] keys = rk.GetSubKeyNames();
@@ -158,9 +158,9 @@ namespace Syvetix.DorteLio
 						{
 							if (key.Length > 0 && key[0] == 'v')
 							{
-								if (north == null || north.CompareTo(key) == -1)
+								if (latest == null || latest.CompareTo(key) == -1)
 								{
-									north = key;
+									latest = key;
 								}
 							}
 						}
@@ -175,9 +175,9 @@ namespace Syvetix.DorteLio
 						{
 							if (key.Length > 0 && key[0] == 'v')
 							{
-								if (north == null || north.CompareTo(key) == -1)
+								if (latest == null || latest.CompareTo(key) == -1)
 								{
-									north = key;
+									latest = key;
 								}
 							}
 						}
@@ -186,13 +186,13 @@ namespace Syvetix.DorteLio
 					rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\NET Framework Setup\\NDP\\v3.5");
 					if (rk != null)
 					{
-						object x = rk.GetValue("SP");
-						if ((int)x == 1)
+						object sp = rk.GetValue("SP");
+						if ((int)sp == 1)
 						{
-							north = "v3.0 SP1";
+							latest = "v3.0 SP1";
 						}
 					}
-					return north;
+					return latest;
 				}
 				catch
 				{
@@ -314,7 +314,7 @@ namespace Syvetix.DorteLio
         /// <returns>The directory to invoke updatepro against</returns>
         public static ArrayList ApplyUpdates(UpdateCollection uc, bool dopartials)
         {
-            return ApplyUpdates(uc, dopartials, (ProgressBar)null);
+            return ApplyUpdates(uc, dopartials, null);
         }
         /// <summary>
         /// Takes an arraylist as returned by transmit's getneededupdates method
@@ -326,7 +326,7 @@ namespace Syvetix.DorteLio
         /// /// <returns>The directory to invoke updatepro against</returns>
         public static ArrayList ApplyUpdates(UpdateCollection uc, bool dopartials, ProgressBar pb)
         {
-            return ApplyUpdates(uc, dopartials, pb, (SqlConnection)null);
+            return ApplyUpdates(uc, dopartials, pb, null);
         }
         public static ArrayList ApplyUpdates(UpdateCollection uc, bool dopartials, ProgressBar pb,SqlConnection updateConnection)
         {
@@ -345,7 +345,7 @@ namespace Syvetix.DorteLio
         {
             GSService gss = new GSService();
 
-            ArrayList dtus = new ArrayList();
+            ArrayList dirsToUpdate = new ArrayList();
             
             if (pb != null)
             {
@@ -387,9 +387,9 @@ namespace Syvetix.DorteLio
                     if (!dopartials)
                     {
                         Logger.WriteToLog("Was told not to try to do partial updates; " + Path.GetDirectoryName(targetFile) + " will need update pro.");
-                        if (!dtus.Contains(Path.GetDirectoryName(targetFile)))
+                        if (!dirsToUpdate.Contains(Path.GetDirectoryName(targetFile)))
                         {
-                            dtus.Add(Path.GetDirectoryName(targetFile));
+                            dirsToUpdate.Add(Path.GetDirectoryName(targetFile));
                         }
                     }
                     else
@@ -407,9 +407,9 @@ namespace Syvetix.DorteLio
                         catch
                         {
                             Logger.WriteToLog("Couldn't copy over the non-upd file for " + Path.GetFileName(targetFile) + " because it was in use.  I will be calling updatepro.");
-                            if (!dtus.Contains(Path.GetDirectoryName(targetFile)))
+                            if (!dirsToUpdate.Contains(Path.GetDirectoryName(targetFile)))
                             {
-                                dtus.Add(Path.GetDirectoryName(targetFile));
+                                dirsToUpdate.Add(Path.GetDirectoryName(targetFile));
                             }
                         }
                     }
@@ -437,7 +437,7 @@ namespace Syvetix.DorteLio
                     }
                 }
             }
-            return dtus;
+            return dirsToUpdate;
         }
 
         private static bool IsInsideFolder(string folder, string filePath)
@@ -526,8 +526,8 @@ namespace Syvetix.DorteLio
 
 			foreach (SerFileInfo sfi in fi)
 			{
-				ServerFileInfo sfntu = new ServerFileInfo(sfi); 
-				NeededUpdate nu = NeededUpdate.GetIfNeeded(sfntu,sfi.localinfo,sfi.type,dbname);
+				ServerFileInfo serverFile = new ServerFileInfo(sfi); 
+				NeededUpdate nu = NeededUpdate.GetIfNeeded(serverFile,sfi.localinfo,sfi.type,dbname);
 				if (nu!=null)
 				{
 					foundupdates.Add(nu);
@@ -547,8 +547,8 @@ namespace Syvetix.DorteLio
 			
 			foreach (SerFileInfo sfi in fi)
 			{
-				ServerFileInfo sfntu = new ServerFileInfo(sfi); 
-				NeededUpdate nu = NeededUpdate.GetIfNeeded(sfntu,localPath,serverUpdatePath,dbname);
+				ServerFileInfo serverFile = new ServerFileInfo(sfi); 
+				NeededUpdate nu = NeededUpdate.GetIfNeeded(serverFile,localPath,serverUpdatePath,dbname);
 				if (nu!=null)
 				{
 					foundupdates.Add(nu);

@@ -21,20 +21,20 @@ namespace Syvetix.DorteLio
         {
             try
             {
-                double ticks = (DateTime.Now - startTime).TotalMilliseconds;
+                double elapsedMs = (DateTime.Now - startTime).TotalMilliseconds;
                 // Scales elapsed time by total/completed, e.g. 30000 ms for 25 of 100 done gives
                 // 120000 ms total, so 90 s or "1:30" left.
-                double ticksTotal = (double)total * ticks / completed;
-                double ticksleft = (ticksTotal - ticks) / 1000;
-                int minsleft = (int)ticksleft / 60;
-                ticksleft = ticksleft % 60;
+                double totalMs = total * elapsedMs / completed;
+                double secsleft = (totalMs - elapsedMs) / 1000;
+                int minsleft = (int)secsleft / 60;
+                secsleft = secsleft % 60;
 
                 // Withholds an estimate until at least one twentieth of the work is done, since
                 // earlier figures swing too widely.
-                if (ticksTotal == 0 || completed == 0 || completed < (double)total / 20 || ticks == 0)
+                if (totalMs == 0 || completed == 0 || completed < total / 20 || elapsedMs == 0)
                     return "Estimating time left.";
 
-                return "Approximately " + minsleft + ":" + ticksleft.ToString("00") + " remaining.";
+                return "Approximately " + minsleft + ":" + secsleft.ToString("00") + " remaining.";
             }
             catch (Exception e)
             {

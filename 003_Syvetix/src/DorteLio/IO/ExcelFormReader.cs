@@ -163,7 +163,7 @@ namespace Syvetix.DorteLio.IO
 			{
                 //values beyond the last header are ignored
                 if( this.headers.Count > i )
-				    val[this.headers[i]] = tmpval[i].ToString();
+				    val[this.headers[i]] = tmpval[i];
 			}
             return val;
 		}
