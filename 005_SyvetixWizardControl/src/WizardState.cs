@@ -75,71 +75,50 @@ namespace Syvetix.WizardControl
         public static WizardState LoadState(Type type, bool saveifnewed)
         {
             string filename = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + type.Name + ".bin";
-            if (!File.Exists(filename))
+            WizardState objSettings = null;
+            //try and load the state    
+            if (File.Exists(filename))
             {
-                // Without a file the type needs a public parameterless constructor, and the new
-                // state is saved when saveifnewed is true.
-                WizardState newState = (WizardState)type.Assembly.CreateInstance(type.FullName);
+                try
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+
+                    using (FileStream fs = new FileStream(filename, FileMode.Open))
+                    {
+                        // An empty file skips deserializing and gives a new instance below.
+                        if (fs.Length > 0)
+                        {
+                            objSettings = (WizardState)formatter.Deserialize(fs);
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    // File is likely corrupt - just return a new instance.
+                }
+            }
+
+            //if load failed, create a new state obect
+            if (objSettings == null)
+            {
+                // Reached when there is no file, the file is empty or deserializing failed; without a
+                // file the type needs a public parameterless constructor.
+                objSettings = (WizardState)
+                    type.Assembly.CreateInstance(type.FullName);
                 // The save error is swallowed so the new state is still returned.
                 try
                 {
                     if (saveifnewed)
                     {
-                        newState.persist = true;
-                        newState.SaveState();
+                        objSettings.persist = true;
+                        objSettings.SaveState();
                     }
                 }
                 catch
                 {
                 }
-                return newState;
             }
-            else
-            {
-                WizardState objSettings = null;
-                //try and load the state    
-                if (File.Exists(filename))
-                {
-                    try
-                    {
-                        BinaryFormatter formatter = new BinaryFormatter();
-
-                        using (FileStream fs = new FileStream(filename, FileMode.Open))
-                        {
-                            // An empty file skips deserializing and gives a new instance below.
-                            if (fs.Length > 0)
-                            {
-                                objSettings = (WizardState)formatter.Deserialize(fs);
-                            }
-                        }
-                    }
-                    catch (Exception)
-                    {
-                        // File is likely corrupt - just return a new instance.
-                    }
-                }
-
-                //if load failed, create a new state obect
-                if (objSettings == null)
-                {
-                    // Reached when the file is empty or deserializing failed.
-                    objSettings = (WizardState)
-                        type.Assembly.CreateInstance(type.FullName);
-                    // The save error is swallowed so the new state is still returned.
-                    try
-                    {
-                        if (saveifnewed)
-                        {
-                            objSettings.persist = true;
-                            objSettings.SaveState();
-                        }
-                    }
-                    catch
-                    {
-                    }
-                }
-                return objSettings;
-            }
+            return objSettings;
         }
         public string FileName
         {
