@@ -48,13 +48,20 @@ namespace Tests
         }
 
         [Fact]
-        public void RowsNeedOneValuePerColumn()
+        public void RowsNeedOneValuePerColumnAndTakeTheTextLeftInACell()
         {
             GPList list = NewList(new GPListPlainColumn("Code", 80, GPListItemTypes.Textbox));
             Assert.Equal("You must add a row with as many values as columns.",
                 Assert.Throws<Exception>(() => list.Rows.Add(new[] { "A", "B" })).Message);
             GPListRow row = list.Rows.Add(new[] { "A" });
             Assert.Throws<Exception>(() => row.SetValues(new object[0]));
+
+            row.Controls[0].Text = "B";
+            FinderTests.Raise(row.Controls[0], "OnLeave", EventArgs.Empty);
+            Assert.Equal("B", row.GetValues()[0]);
+            row.Controls[0].Text = "";
+            FinderTests.Raise(row.Controls[0], "OnLeave", EventArgs.Empty);
+            Assert.Equal("", row.GetValues()[0]);
         }
 
         [Fact]

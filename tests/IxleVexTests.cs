@@ -3,6 +3,8 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -185,6 +187,10 @@ namespace Tests
                 Click(form, "bUpdate");
                 form.Close();
             }
+            // The registry holds the password protected for this user, not a reversible transform of its text.
+            using (RegistryKey k = Registry.CurrentUser.OpenSubKey(@"Software\Syvetix"))
+                Assert.Equal("Remembered1", Encoding.UTF8.GetString(ProtectedData.Unprotect(
+                    Convert.FromBase64String((string)k.GetValue("UpdaterPassword")), null, DataProtectionScope.CurrentUser)));
             using (DalvoBex form = Open("NotSilent"))
             {
                 Assert.Equal("Remembered1", form.Controls["txtPass"].Text);

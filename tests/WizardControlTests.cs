@@ -18,13 +18,13 @@ namespace Tests
 
         public class StepOne : WizardPage
         {
-            public StepOne() { Name = "StepOne"; WizTitle = "Step one"; }
+            public StepOne() { Name = "StepOne"; WizTitle = "Step one"; MacroStep = "Choose"; }
             public override void WizPerformDelayedAction() { ((StepsState)State).Log += "delayed "; }
         }
 
         public class StepTwo : WizardPage
         {
-            public StepTwo() { Name = "StepTwo"; WizTitle = "Step two"; }
+            public StepTwo() { Name = "StepTwo"; WizTitle = "Step two"; MacroStep = "Review"; }
             // The last page switches to the set with Finish, as the Add codes page does.
             public override void WizSetupPage(NavigationDirection nd) { DisplayButtons = WizardButtonSets.StandardButtonsWithFinish; }
         }
@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void WizardStartedLikeTheUpdateWizardOpensGoesForwardAndBackAndFinishes()
+        public void WizardStartedLikeTheUpdateWizardOpensGoesForwardAndBackByButtonOrStepAndFinishes()
         {
             bool quit = false;
             StepsState state = new StepsState();
@@ -82,6 +82,15 @@ namespace Tests
                 Assert.Equal("StepOne", wizard.CurrentPage.Name);
                 // Back shows the page again without a new page action.
                 Assert.Equal("delayed ", state.Log);
+
+                next.PerformClick();
+                Assert.True(PumpUntil(() => finish.Visible));
+                // The first step on the top bar, clicked, goes back to its page.
+                Control topbar = wizard.Controls.Find("topbar", true)[0];
+                topbar.Refresh();
+                FinderTests.Raise(topbar, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 8, 10, 0));
+                Assert.True(PumpUntil(() => next.Visible));
+                Assert.Equal("StepOne", wizard.CurrentPage.Name);
 
                 next.PerformClick();
                 Assert.True(PumpUntil(() => finish.Visible));

@@ -264,9 +264,9 @@ namespace Syvetix.Controls
 		private void control_left(object sender, System.EventArgs e)
 		{
 			Control c = (Control)sender;
-			// A cell left blank skips both formatting and the Tag update, so a cleared text box
-			// keeps its previous Tag.
-			if(c==null || c.Text.Trim()==String.Empty)
+			// A cell left blank fails the currency parse below and stays blank; a cleared text box
+			// still copies its empty Text into Tag.
+			if(c==null)
 			{
 				return;
 			}

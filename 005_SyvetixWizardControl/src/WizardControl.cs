@@ -1436,7 +1436,7 @@ namespace Syvetix.WizardControl
 			this.topbar.Size = new System.Drawing.Size(500, 24);
 			this.topbar.Style = Syvetix.Controls.SpecialButtonLibrary.SpecialButtonHolder.SpecialButtonStyle.RoundedPessimist;
 			this.topbar.TabIndex = 5;
-			this.topbar.Click += new System.EventHandler(this.topbar_Click);
+			this.topbar.OnSpecialButtonSelected += new SpecialButtonHolder.SpecialButtonSelectedHandler(this.topbar_OnSpecialButtonSelected);
 			this.topbar.Paint += new System.Windows.Forms.PaintEventHandler(this.topbar_Paint);
 			// 
 			// pan
@@ -1562,6 +1562,7 @@ namespace Syvetix.WizardControl
 			// WizardControl
 			// 
 			this.Controls.Add(this.pan);
+			this.Controls.Add(this.topbar);
 			this.Name = "WizardControl";
 			this.Size = new System.Drawing.Size(500, 375);
 			this.Load += new System.EventHandler(this.WizardControl_Load);

@@ -16,6 +16,13 @@ namespace Syvetix.Controls.SpecialButtonLibrary
 		/// </summary>
 		public enum SpecialButtonStyle { RoundedPessimist };
 
+		public delegate void SpecialButtonSelectedHandler(object sender, string buttonname);
+
+		/// <summary>
+		/// Raised with the name of the button the user clicked.
+		/// </summary>
+		public event SpecialButtonSelectedHandler OnSpecialButtonSelected;
+
 		protected ArrayList buttons = new ArrayList();
 		private ThreeColorGradient backGradient = new ThreeColorGradient();
 		private string focusButton;
@@ -55,6 +62,11 @@ namespace Syvetix.Controls.SpecialButtonLibrary
 			if (name == null || name.Length == 0 || buttons.Contains(name)) return;
 			buttons.Add(name);
 			Invalidate();
+		}
+
+		protected void SelectButton(string name)
+		{
+			if (OnSpecialButtonSelected != null) OnSpecialButtonSelected(this, name);
 		}
 
 		public bool Contains(string name)

@@ -329,13 +329,13 @@ namespace Syvetix.DorteLio {
                 this.name = name;
                 this.version = version;
                 if (name.ToLower().Contains("darwin")) {
-                    // Takes only the first character of the version text, so version 9 gives
-                    // "GPComps9". "darwin" is checked before "small business".
-                    updatekey = "DarComps" + version.ToString()[0];
+                    // Takes the whole part of the version, so version 9 gives "DarComps9" and 10
+                    // gives "DarComps10". "darwin" is checked before "small business".
+                    updatekey = "DarComps" + decimal.Truncate(version);
                 } else if (name.ToLower().Contains("small business")) {
-                    updatekey = "SBMComps" + version.ToString()[0];
+                    updatekey = "SBMComps" + decimal.Truncate(version);
                 } else
-                    updatekey = "GPComps" + version.ToString()[0];
+                    updatekey = "GPComps" + decimal.Truncate(version);
             }
             public Package(string name, decimal version, string installdir) : this(name, version) {
                 this.installdir = installdir;

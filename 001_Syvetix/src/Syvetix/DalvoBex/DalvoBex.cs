@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using System.Threading;
+using System.Security.Cryptography;
+using System.Text;
 using Microsoft.Win32;
 
 
@@ -382,7 +384,7 @@ namespace Syvetix.DalvoBex
                             savedsa = (string)rk.GetValue("UpdaterPassword");
                             if ((savedsa != null) && (savedsa.Trim().Length > 0))
                             {
-                                this.txtPass.Text = Crypto.CryptIt(savedsa);
+                                this.txtPass.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(savedsa), null, DataProtectionScope.CurrentUser));
                                 this.ckRemember.Checked = true;
                             }
                         }
@@ -696,7 +698,7 @@ namespace Syvetix.DalvoBex
                     try
                     {
                         RegistryKey rk = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Syvetix");
-                        rk.SetValue("UpdaterPassword", this.ckRemember.Checked ? Crypto.CryptIt(this.txtPass.Text) : "");
+                        rk.SetValue("UpdaterPassword", this.ckRemember.Checked ? Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(this.txtPass.Text), null, DataProtectionScope.CurrentUser)) : "");
                     }
                     catch (Exception eek)
                     {

@@ -304,8 +304,8 @@ namespace Syvetix.DorteLio.IO
             {
             // Opens read-only with updating of links turned off.
             workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
-            // Only the sheet active when the workbook was saved is read.
-            this.workSheet = (Worksheet)workBook.ActiveSheet;
+            // Only the first sheet is read, whichever sheet was active when the workbook was saved.
+            this.workSheet = (Worksheet)workBook.Sheets[1];
 
 			//search the top 10 rows to find the first row that has non-empty column A *or* column C.
 			int topRow=1;

@@ -349,7 +349,7 @@ namespace Syvetix.DorteLio.IO
             try
             {
                 workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
-                // Unlike the first reader, this reads sheet 1 by index, not the active sheet, so
+                // Like the first reader, this reads sheet 1 by index, not the active sheet, so
                 // sheetNumber and the sheet being read stay in step.
                 this.workSheet = (Worksheet)workBook.Sheets[1];
                 this.InitWorksheetForReading();
